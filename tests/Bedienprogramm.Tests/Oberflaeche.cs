@@ -1,0 +1,93 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
+{
+    /// <summary>Drives the forms as a person would: on one UI thread, through their own controls and handlers.</summary>
+    static class Oberflaeche
+    {
+        /// <summary>Runs a test body on an STA thread of its own, as the program's Main does.</summary>
+        public static void Ausfuehren(Action aktion)
+        {
+            Exception fehler = null;
+            Thread t = new Thread(() => { try { aktion(); } catch (Exception ex) { fehler = ex; } });
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            if (!t.Join(TimeSpan.FromMinutes(2)))
+                throw new TimeoutException("UI-Test hängt");
+            if (fehler != null)
+                throw new Exception(fehler.Message, fehler);
+        }
+
+        public static T Feld<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        public static void Setzen(object form, string name, object wert)
+        {
+            form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, wert);
+        }
+
+        /// <summary>Calls a protected On... method of a control, as the window system would.</summary>
+        public static void Ereignis(Control c, string methode, EventArgs e)
+        {
+            c.GetType().GetMethod(methode, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { e });
+        }
+
+        public static void Tippen(Control feld, string text)
+        {
+            feld.Focus();
+            feld.Text = text;
+            Ereignis(feld, "OnKeyPress", new KeyPressEventArgs('\r'));
+        }
+
+        /// <summary>Lets the message loop run until the condition holds or the time is up.</summary>
+        public static bool Warten(Func<bool> bedingung, int ms = 5000)
+        {
+            DateTime ende = DateTime.Now.AddMilliseconds(ms);
+            while (!bedingung())
+            {
+                if (DateTime.Now > ende)
+                    return false;
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Presses a button that opens a modal window; once a new window of type T shows, pruefen
+        /// runs inside its loop, then the window is closed unless pruefen closed it.
+        /// </summary>
+        public static void Modal<T>(Button knopf, Action<T> pruefen) where T : Form
+        {
+            Exception fehler = null;
+            bool gesehen = false;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T fenster = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible);
+                if (fenster == null)
+                    return;
+                timer.Stop();
+                gesehen = true;
+                try { pruefen(fenster); } catch (Exception ex) { fehler = ex; }
+                if (!fenster.IsDisposed && fenster.Visible)
+                    fenster.Close();
+            };
+            timer.Start();
+            knopf.PerformClick();
+            timer.Stop();
+            if (fehler != null)
+                throw new Exception(fehler.Message, fehler);
+            Assert.True(gesehen, typeof(T).Name + " wurde nicht geöffnet");
+        }
+    }
+}
