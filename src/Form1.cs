@@ -295,6 +295,8 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
+            // Mono raises no DataReceived event; pending input is handed to the handler here.
+            if (Type.GetType("Mono.Runtime") != null && serialPort1.IsOpen && serialPort1.BytesToRead > 0) serialPort1_DataReceived(serialPort1, null);
             timer1_zaehler++;
             progressBar1.Increment(1);
 

@@ -402,6 +402,8 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
         {
             try
             {
+                // Mono raises no DataReceived event; pending input is handed to the handler here.
+                if (Type.GetType("Mono.Runtime") != null && serialPort1.IsOpen && serialPort1.BytesToRead > 0) serialPort1_DataReceived(serialPort1, null);
                 int n;
 
                 // fehler_kommunikation is reset to 0 in port_oeffnen. Once it reaches 5, the timer

@@ -19,7 +19,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
             Thread t = new Thread(() => { try { aktion(); } catch (Exception ex) { fehler = ex; } });
             t.SetApartmentState(ApartmentState.STA);
             t.Start();
-            if (!t.Join(TimeSpan.FromMinutes(2)))
+            if (!t.Join(TimeSpan.FromMinutes(1)))
                 throw new TimeoutException("UI-Test hängt");
             if (fehler != null)
                 throw new Exception(fehler.Message, fehler);
@@ -63,17 +63,26 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
         }
 
         /// <summary>
-        /// Presses a button that opens a modal window; once a new window of type T shows, pruefen
-        /// runs inside its loop, then the window is closed unless pruefen closed it.
+        /// Presses a button that opens a modal window of type T; once it shows, pruefen runs inside
+        /// its loop, then the window is closed unless pruefen closed it.
         /// </summary>
         public static void Modal<T>(Button knopf, Action<T> pruefen) where T : Form
+        {
+            Modal(knopf.PerformClick, f => f is T, f => pruefen((T)f));
+        }
+
+        /// <summary>
+        /// Runs ausloesen and waits until a window that welches picks shows (a modal window or a
+        /// message box, at once or from a timer); pruefen runs inside its loop, then it is closed.
+        /// </summary>
+        public static void Modal(Action ausloesen, Func<Form, bool> welches, Action<Form> pruefen, int ms = 20000)
         {
             Exception fehler = null;
             bool gesehen = false;
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                T fenster = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible);
+                Form fenster = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && welches(f));
                 if (fenster == null)
                     return;
                 timer.Stop();
@@ -83,11 +92,18 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
                     fenster.Close();
             };
             timer.Start();
-            knopf.PerformClick();
+            ausloesen();
+            Warten(() => gesehen, ms);
             timer.Stop();
             if (fehler != null)
                 throw new Exception(fehler.Message, fehler);
-            Assert.True(gesehen, typeof(T).Name + " wurde nicht geöffnet");
+            Assert.True(gesehen, "Kein Fenster geöffnet");
+        }
+
+        /// <summary>Waits for a message box with this caption and closes it.</summary>
+        public static void Meldung(Action ausloesen, string titel, int ms = 20000)
+        {
+            Modal(ausloesen, f => f.Text == titel, f => { }, ms);
         }
     }
 }
