@@ -53,6 +53,52 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
                 });
         }
 
+        /// <summary>The features GlobalRef reports, as the names of the flags that are set.</summary>
+        static string Ausstattung()
+        {
+            var namen = new System.Collections.Generic.List<string>();
+            if (GlobalRef.p_vorhanden) namen.Add("p");
+            if (GlobalRef.analog_vorhanden) namen.Add("analog");
+            if (GlobalRef.umess_vorhanden) namen.Add("umess");
+            if (GlobalRef.trig1_trig2_vorhanden) namen.Add("trig");
+            if (GlobalRef.ta1_ta2_vorhanden) namen.Add("ta");
+            if (GlobalRef.k2_k3_mess_vorhanden) namen.Add("k2k3");
+            if (GlobalRef.uig_iig_vorhanden) namen.Add("uig");
+            if (GlobalRef.islg_filg_vorhanden) namen.Add("islg");
+            if (GlobalRef.sweep_vorhanden) namen.Add("sweep");
+            if (GlobalRef.fu_vorhanden) namen.Add("fu");
+            if (GlobalRef.meld_uvg_vorhanden) namen.Add("uvg");
+            return string.Join(" ", namen);
+        }
+
+        [Theory]
+        // typx: every feature bit, islg/filg and uig/iig from the K2/K3 byte, its code 0 (no K2/K3).
+        [InlineData("--typx 2,8,63,48", 32.0, 400.0, 100.0, 10.0, "p analog umess trig ta uig islg fu uvg", true)]
+        // typx: no feature bit, K2/K3 code 1; an LNG with the 10000 divider and no fu.
+        [InlineData("--typx 1,1,0,1", 20.0, 12.0, 10000.0, 1000.0, "k2k3", false)]
+        // SNG line: model 5, " C " (no umess, trigger, ta, K2/K3), " U" (USB), no second " L ".
+        [InlineData("--zeile \"SNG 3600W 32V 200-400A L C U\"", 32.0, 400.0, 100.0, 10.0, "fu", true)]
+        // NG line: " D " (ta, K2/K3 but no umess), " A" (analog), no USB.
+        [InlineData("--zeile \"NG 6000W 32V 300-600A D A\"", 32.0, 600.0, 100.0, 1.0, "analog ta k2k3", false)]
+        public void Erkennung_fuellt_GlobalRef_nach_Typ_und_Ausstattung(string geraet, double maxu, double maxid, double teiler_id, double teiler_pist, string ausstattung, bool usb)
+        {
+            using (Geraet netzgeraet = new Geraet(geraet))
+                Ausfuehren(() =>
+                {
+                    Form1 form1 = Starten();
+                    Modal(Feld<Button>(form1, "button_ok").PerformClick, f => f is Form2, f =>
+                    {
+                        Assert.Equal(maxu, GlobalRef.maxu);
+                        Assert.Equal(maxid, GlobalRef.maxid);
+                        Assert.Equal(teiler_id, GlobalRef.teiler_id);
+                        Assert.Equal(teiler_pist, GlobalRef.teiler_pist);
+                        Assert.Equal(ausstattung, Ausstattung());
+                    });
+                    form1.Close();
+                    Assert.Equal(usb, netzgeraet.Befehle.Contains("suf 0"));
+                });
+        }
+
         [Fact]
         public void Fehlerwege_Kommunikationsfehler_falsches_Geraet_und_Port_fehlt()
         {
