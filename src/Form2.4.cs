@@ -459,6 +459,11 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
               numericEdit_swpa.Value = empfangswert;
               numericEdit_swpa.ValueChanged += new System.EventHandler(numericEdit_swpa_ValueChanged);
             }
+            else if (s2[i].StartsWith("swpe=")) {
+              numericEdit_swpe.ValueChanged -= new System.EventHandler(numericEdit_swpe_ValueChanged);
+              numericEdit_swpe.Value = empfangswert;
+              numericEdit_swpe.ValueChanged += new System.EventHandler(numericEdit_swpe_ValueChanged);
+            }
             else if (s2[i].StartsWith("swpg=")) {
               numericEdit_swpg.ValueChanged -= new System.EventHandler(numericEdit_swpg_ValueChanged);
               numericEdit_swpg.Value = empfangswert;

@@ -9,6 +9,7 @@ the set values, nothing else is simulated.
   python3 stubs/netzgeraet.py --typx 1,3,63,0          typx unit: family, model, features, K2/K3
   python3 stubs/netzgeraet.py --zeile "SNG 1200W 40V 60-120A L EA UA L "   answers typ? (SNG/NG)
   python3 stubs/netzgeraet.py --stumm                  a unit that never answers
+  --wert m1=1 (a stored value at the start), --unbekannt KEY (a command the unit does not know)
 """
 import argparse, os, re, select, signal, sys, tty
 
@@ -33,7 +34,10 @@ class Netzgeraet:
     def __init__(self, args):
         self.args = args
         self.werte = {k: 0 for k in ABFRAGEN}
-        self.werte.update(k1f=1, k1l=1, k2f=1, k2l=1, k3f=1, k3l=1, tsup=1000, tabz=100, m1=args.m1)
+        self.werte.update(k1f=1, k1l=1, k2f=1, k2l=1, k3f=1, k3l=1, tsup=1000, tabz=100)
+        self.werte.update(dict((k, int(v)) for k, v in (w.split("=") for w in args.wert)))
+        for key in args.unbekannt:
+            del self.werte[key]
         self.pf = "deaktiv"
         self.kurven = {}          # curve number -> (column names, values)
         self.schreibschutz = {"1": True, "2": True, "3": True}
@@ -159,7 +163,8 @@ def main():
     p.add_argument("--typx", type=lambda s: [int(x) for x in s.split(",")], help="family,model,features,k2k3")
     p.add_argument("--zeile", help="model line answered to typ?")
     p.add_argument("--version", default="Version 3.9")
-    p.add_argument("--m1", type=int, default=0, help="status word m1 at the start")
+    p.add_argument("--wert", action="append", default=[], help="KEY=N: a stored value at the start, e.g. m1=1")
+    p.add_argument("--unbekannt", action="append", default=[], help="KEY: a command this unit does not know")
     p.add_argument("--stumm", action="store_true")
     args = p.parse_args()
 

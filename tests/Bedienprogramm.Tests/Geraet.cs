@@ -42,11 +42,10 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
 
         public void Dispose()
         {
-            if (!prozess.HasExited)
-            {
-                prozess.Kill();
-                prozess.WaitForExit();
-            }
+            if (prozess.HasExited)
+                return;
+            prozess.Kill();
+            prozess.WaitForExit();
             File.Delete(Port);
         }
     }

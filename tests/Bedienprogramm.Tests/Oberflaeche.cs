@@ -100,10 +100,53 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
             Assert.True(gesehen, "Kein Fenster geöffnet");
         }
 
-        /// <summary>Waits for a message box with this caption and closes it.</summary>
-        public static void Meldung(Action ausloesen, string titel, int ms = 20000)
+        /// <summary>Waits for a message box with this caption (and text) and closes it.</summary>
+        public static void Meldung(Action ausloesen, string titel, string inhalt = "", int ms = 20000)
         {
-            Modal(ausloesen, f => f.Text == titel, f => { }, ms);
+            Modal(ausloesen, f => f.Text == titel, f => Assert.Contains(f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic),
+                fi => fi.FieldType == typeof(string) && (((string)fi.GetValue(f)) ?? "").Contains(inhalt)), ms);
+        }
+
+        /// <summary>A click on a button, radio button or check box, as the mouse gives it.</summary>
+        public static void Klick(Form form, string name)
+        {
+            Ereignis(Feld<Control>(form, name), "OnClick", EventArgs.Empty);
+        }
+
+        /// <summary>Form1 as started, with the stand-in's port and 115200 chosen.</summary>
+        public static Form1 Starten()
+        {
+            Form1 form1 = new Form1();
+            form1.Show();
+            Feld<ComboBox>(form1, "comboBox_comport").SelectedItem = Geraet.Port;
+            Assert.Equal("115200", Feld<ComboBox>(form1, "comboBox_baudrate").SelectedItem.ToString());
+            return form1;
+        }
+
+        /// <summary>Starts the stand-in as this unit, connects with "OK" and runs pruefen in the control window.</summary>
+        public static void Verbunden(string geraet, Action<Form2, Geraet> pruefen)
+        {
+            using (Geraet netzgeraet = new Geraet(geraet))
+                Ausfuehren(() =>
+                {
+                    Form1 form1 = Starten();
+                    Modal(Feld<Button>(form1, "button_ok").PerformClick, f => f is Form2, f => pruefen((Form2)f, netzgeraet));
+                    form1.Close();
+                });
+        }
+
+        /// <summary>Waits until the device has received each command.</summary>
+        public static void Gesendet(Geraet geraet, params string[] befehle)
+        {
+            foreach (string befehl in befehle)
+                Assert.True(Warten(() => geraet.Befehle.Contains(befehl)), "nicht gesendet: " + befehl);
+        }
+
+        /// <summary>Waits until the device has answered this query once more, and the answer is read.</summary>
+        public static void Abgefragt(Geraet geraet, string abfrage)
+        {
+            int bisher = geraet.Befehle.FindAll(b => b == abfrage).Count;
+            Assert.True(Warten(() => geraet.Befehle.FindAll(b => b == abfrage).Count > bisher + 1), "nicht abgefragt: " + abfrage);
         }
     }
 }

@@ -9,16 +9,6 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
 {
     public class VerbindenTests
     {
-        /// <summary>Form1 as started, with the stand-in's port and 115200 chosen.</summary>
-        static Form1 Starten()
-        {
-            Form1 form1 = new Form1();
-            form1.Show();
-            Feld<ComboBox>(form1, "comboBox_comport").SelectedItem = Geraet.Port;
-            Assert.Equal("115200", Feld<ComboBox>(form1, "comboBox_baudrate").SelectedItem.ToString());
-            return form1;
-        }
-
         [Theory]
         [InlineData("--typx 1,3,57,0", 22.0, 24.0, 528.0, 100.0, false, false, true)]
         [InlineData("--typx 2,3,63,5", 40.0, 120.0, 4800.0, 10.0, true, true, true)]
@@ -26,7 +16,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
         [InlineData("--zeile \"NG 6000W 32V 300-600A EA A\"", 32.0, 600.0, 19200.0, 10.0, false, false, false)]
         public void OK_erkennt_das_Geraet_und_oeffnet_das_Bedienfenster_verbunden(string geraet, double maxu, double maxid, double maxp, double teiler_p, bool sweep, bool usb, bool version)
         {
-            using (Geraet netzgeraet = new Geraet(geraet + " --m1 1"))
+            using (Geraet netzgeraet = new Geraet(geraet + " --wert m1=1"))
                 Ausfuehren(() =>
                 {
                     Form1 form1 = Starten();
