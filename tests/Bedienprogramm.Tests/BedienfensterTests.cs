@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using NationalInstruments.UI.WindowsForms;
 using Xunit;
@@ -204,6 +205,70 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
                 Abgefragt(g, "swpe?");
                 Assert.Equal(30.0, Zahl(f, "swpe").Value);
                 Assert.Single(g.Befehle.FindAll(b => b == "swpe 30"));
+            });
+        }
+
+        [Fact]
+        public void Regel_Statuswoerter_werden_bitweise_dekodiert()
+        {
+            int km = 2 | 4 | 16 | 512 | 1024;
+            int exttrig = 2 | 8 | 16 | 64 | 2048 | 4096;
+            // Code 5 brings the trigger outputs (to).
+            Verbunden("--typx 2,3,63,5 --wert m1=" + (2 | 8 | 1024 | 4096) + " --wert km=" + km + " --wert exttrig=" + exttrig +
+                " --wert tl=5 --wert to=2 --wert pn=3 --wert sen=1", (f, g) =>
+            {
+                Abgefragt(g, "m1?");
+                Assert.Equal(new[] { false, true, false, true, false, true }, new[] { "u", "um", "id", "is", "p", "uvg" }.Select(n => Feld<Led>(f, "led_" + n).Value));
+                Assert.True(Feld<RadioButton>(f, "radioButton_shutd_on").Checked);
+                Assert.Equal(new[] { true, true, false }, new[] { Led(f, "aktion1", 0), Led(f, "aktion1", 1), Led(f, "aktion1", 2) });
+                Assert.True(Led(f, "aktion2", 1) && Led(f, "aktion3", 1) && Led(f, "aktion4", 1) && Led(f, "aktion5", 1));
+                Assert.False(Led(f, "aktion2", 0) || Led(f, "aktion3", 0) || Led(f, "aktion4", 0) || Led(f, "aktion5", 0));
+                Assert.True(Led(f, "exttrig2_modus1", 1) && Led(f, "exttrig2_modus2", 0) && Led(f, "exttrig2_modus2", 1) && Led(f, "exttrig2_modus3", 1)
+                    && Led(f, "exttrig2_modus4", 1) && Led(f, "exttrig2_modus5", 1) && Led(f, "exttrig2_modus6", 1));
+                Assert.False(Led(f, "exttrig2_modus1", 0) || Led(f, "exttrig2_modus3", 0) || Led(f, "exttrig2_modus6", 0));
+                // Levels and outputs: one bit each; pn: auto before on; sen: sense without filter.
+                Assert.True(Feld<RadioButton>(f, "radioButton_exttrig2_high").Checked && Feld<RadioButton>(f, "radioButton_ta1_low").Checked
+                    && Feld<RadioButton>(f, "radioButton_ta2_high").Checked);
+                Assert.True(Feld<RadioButton>(f, "radioButton_ta1_0").Checked && Feld<RadioButton>(f, "radioButton_ta2_1").Checked);
+                Assert.True(Feld<RadioButton>(f, "radioButton_pn_auto").Checked);
+                Assert.True(Feld<RadioButton>(f, "radioButton_sense_on").Checked && Feld<RadioButton>(f, "radioButton_filter_sense_off").Checked);
+            });
+        }
+
+        [Fact]
+        public void Regel_Skalierung_nach_Teilern_und_Sense_ohne_Filtersense()
+        {
+            // LNG 20V 8-12A: teiler_id 10000, teiler_p and teiler_pist 1000; version 2.5 has no filter sense.
+            Verbunden("--typx 1,1,1,0 --version \"Version 2.5\"", (f, g) =>
+            {
+                Tippen(Zahl(f, "id"), "0.12346");
+                Assert.Equal("0.1235", Zahl(f, "id").Text);
+                Tippen(Zahl(f, "p"), "12.3456");
+                Klick(f, "radioButton_sense_on");
+                Gesendet(g, "id 1235", "p 12346", "senseon");
+                Assert.True(Warten(() => Zahl(f, "pi").Text == "12.346"));
+                Assert.True(Warten(() => Zahl(f, "ii").Value == 0.1235));
+                Abgefragt(g, "m1?");
+                Assert.True(Feld<RadioButton>(f, "radioButton_sense_on").Checked);
+                Klick(f, "radioButton_sense_off");
+                Gesendet(g, "senseoff");
+                Assert.DoesNotContain(g.Befehle, b => b.StartsWith("sen "));
+            });
+        }
+
+        [Fact]
+        public void Regel_geteilte_Abfrageplaetze_uig_iig_vor_Sweep()
+        {
+            // uig/iig (32) and sweep (code 5) together: the shared slots ask for uig/iig.
+            Verbunden("--typx 2,3,63,37 --wert u=12500 --wert id=5000", (f, g) =>
+            {
+                Abgefragt(g, "m1?");
+                Assert.Equal(1.25, Zahl(f, "uig").Value);
+                Assert.Equal(0.5, Zahl(f, "iig").Value);
+                foreach (string frage in new[] { "iig?", "muig?", "miig?", "ug?", "idg?", "un?", "idn?", "sen?", "islg?", "islgm?" })
+                    Assert.Contains(frage, g.Befehle);
+                foreach (string frage in new[] { "iilg?", "swfa?", "swfe?", "swpa?", "swpe?", "swpg?", "swa?", "fsen?", "filg?" })
+                    Assert.DoesNotContain(frage, g.Befehle);
             });
         }
 
