@@ -312,12 +312,12 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
                     if (GlobalRef.tsuv_vorhanden == true)
                     {
                         textBox_ausgabe.Text += "\tsua\tsuv\tsup";
-                        zeilenzahl += 2;
+                        zeilenzahl += 3;
                     }
                     else
                     {
                         textBox_ausgabe.Text += "\tsua\tsup";
-                        zeilenzahl += 3;
+                        zeilenzahl += 2;
                     }
                 }
 

@@ -104,26 +104,19 @@ class Netzgeraet:
             self.werte[key] = int(round(zahl * 1000 if key in ZEITEN_MS else zahl))
             if key == "sen":
                 self.setzen("senseon" if self.werte["sen"] & 1 else "senseoff")
+            if key == "km":
+                self.messen()
         return b""
+
+    def messen(self):
+        """An action that measures (km bits uist, iist, umess) keeps a row of those values as the measurement memory."""
+        namen = [n for bit, n in ((16, "u"), (32, "id"), (64, "umess")) if self.werte["km"] & bit]
+        if namen:
+            quelle = {"u": "u", "id": "id", "umess": "u"}
+            self.kurven["mess"] = (namen + ["Zeit"], [str(self.werte[quelle[n]]) for n in namen] + ["0"])
 
     def kurvenbefehl(self, befehl):
         """The curve memory; None when the command is none of its own."""
-        m = re.fullmatch(r"k([123])wp(on|off)", befehl)
-        if m:
-            if befehl.endswith("off") and self.werte["km"] & 3:
-                return ["Fehler"]
-            self.schreibschutz[m.group(1)] = m.group(2) == "on"
-            self.kurve, self.verworfen = None, False
-            return ["ok"]
-        m = re.fullmatch(r"k(u?)(id)?(t?)((?:su)?)([123])", befehl)
-        if m and any(m.group(i) for i in range(1, 5)):
-            if self.schreibschutz[m.group(5)]:
-                return self.fehler("Schreibschutz aktiv")
-            namen = [n for g in m.groups()[:3] if g for n in SPALTEN[g]]
-            if m.group(4):
-                namen += ["sua", "suv", "sup"] if self.suv else ["sua", "sup"]
-            self.kurve = [m.group(5), namen + ["Zeit"], []]
-            return []
         m = re.fullmatch(r"(k[123]|mess)\?", befehl)
         if m:
             namen, werte = self.kurven.get(m.group(1)[1:] if m.group(1) != "mess" else "mess", (["Zeit"], []))
@@ -131,26 +124,45 @@ class Netzgeraet:
             for i in range(0, len(werte), len(namen)):
                 zeilen.append("\t".join([str(i // len(namen) + 1)] + werte[i:i + len(namen)]))
             return zeilen + [""]
-        if befehl == "e" and (self.kurve or self.verworfen):
-            if self.verworfen:
-                self.verworfen = False
-                return []
-            nummer, namen, werte = self.kurve
+        m = re.fullmatch(r"k([123])wp(on|off)", befehl)
+        if m:
+            self.kurve, self.verworfen = None, False
+            if m.group(2) == "off" and self.werte["km"] & 3:
+                # While an action runs, the rest of this upload is dropped.
+                self.verworfen = True
+                return ["Fehler"]
+            self.schreibschutz[m.group(1)] = m.group(2) == "on"
+            return ["ok"]
+        kopf = re.fullmatch(r"k(u?)(id)?(t?)((?:su)?)([123])", befehl)
+        if kopf and not any(kopf.group(i) for i in range(1, 5)):
+            kopf = None
+        wert = re.fullmatch(r"-?\d+([.,]\d+)?", befehl)
+        if self.verworfen and (kopf or wert or befehl == "e"):
+            self.verworfen = befehl != "e"
+            return []
+        if kopf:
+            if self.schreibschutz[kopf.group(5)]:
+                return self.fehler("Schreibschutz aktiv")
+            namen = [n for g in kopf.groups()[:3] if g for n in SPALTEN[g]]
+            if kopf.group(4):
+                namen += ["sua", "suv", "sup"] if self.suv else ["sua", "sup"]
+            self.kurve = [kopf.group(5), namen + ["Zeit"], []]
+            return []
+        if self.kurve is None:
+            return None
+        nummer, namen, werte = self.kurve
+        if befehl == "e":
             self.kurve = None
             if not werte or len(werte) % len(namen):
                 return self.fehler("Wert falsch")
             self.kurven[nummer] = (namen, werte)
             return ["ok"]
-        if self.kurve or self.verworfen:
-            if self.verworfen:
-                return []
-            if not re.fullmatch(r"-?\d+([.,]\d+)?", befehl):
-                return self.fehler("Wert falsch")
-            if len(self.kurve[2]) >= MAX_ZEILEN * len(self.kurve[1]):
-                return self.fehler("Speicher voll")
-            self.kurve[2].append(befehl)
-            return []
-        return None
+        if not wert:
+            return self.fehler("Wert falsch")
+        if len(werte) >= MAX_ZEILEN * len(namen):
+            return self.fehler("Speicher voll")
+        werte.append(befehl)
+        return []
 
     def fehler(self, grund):
         self.kurve, self.verworfen = None, True

@@ -27,7 +27,12 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
 
         public static T Feld<T>(object form, string name)
         {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+            for (Type typ = form.GetType(); ; typ = typ.BaseType)
+            {
+                FieldInfo feld = typ.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (feld != null)
+                    return (T)feld.GetValue(form);
+            }
         }
 
         public static void Setzen(object form, string name, object wert)
