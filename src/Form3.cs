@@ -138,10 +138,10 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
             if (result == DialogResult.Yes)
             {
                 zaehler_ok = 0;
-                // Removing "\n" turns each TextBox line break into a single "\r", so every line
-                // becomes one queued command. For example, "k1wpoff\r\nku1\r\n" becomes
-                // "k1wpoff\rku1\r".
-                s_senden += textBox_eingabe.Text.Replace("\n", ""); 
+                // Each TextBox line break, "\r\n" or the "\n" that Enter gives under Mono, becomes
+                // a single "\r", so every line becomes one queued command. For example,
+                // "k1wpoff\r\nku1\r\n" becomes "k1wpoff\rku1\r".
+                s_senden += textBox_eingabe.Text.Replace("\r\n", "\n").Replace("\n", "\r"); 
             }
         }
 

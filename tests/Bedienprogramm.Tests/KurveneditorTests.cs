@@ -161,7 +161,8 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
         {
             Verbunden(Sng, (f, g) =>
             {
-                Eingabe(f).Text = Kurve;
+                // Typed under Mono, Enter breaks the lines with "\n" alone.
+                Eingabe(f).Text = Kurve.Replace("\r\n", "\n");
                 Einlesen(f);
                 Meldung(() => { }, "Kurve einlesen", "Kurve wurde erfolgreich eingelesen.");
                 Assert.Equal(Kurve.Replace("\r\n", "\r").Split('\r').Where(z => z != "").ToArray(), g.Befehle.SkipWhile(b => b != "k1wpoff").ToArray());
