@@ -201,7 +201,8 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
                 Tippen(Zahl(f, "fsen"), "7");
                 Tippen(Zahl(f, "usen"), "2.5");
                 Tippen(Zahl(f, "islgm"), "1.5");
-                Gesendet(g, "swa 2000", "sww 3", "swfa 20", "swfe 100", "swpa 50", "swpe 30", "swpg 2000", "fsen 7", "usen 25", "islgm 15");
+                Tippen(Zahl(f, "islg_z"), "12");
+                Gesendet(g, "swa 2000", "sww 3", "swfa 20", "swfe 100", "swpa 50", "swpe 30", "swpg 2000", "fsen 7", "usen 25", "islgm 15", "islg 12");
                 Abgefragt(g, "swpe?");
                 Assert.Equal(30.0, Zahl(f, "swpe").Value);
                 Assert.Single(g.Befehle.FindAll(b => b == "swpe 30"));

@@ -35,11 +35,6 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
             }
         }
 
-        public static void Setzen(object form, string name, object wert)
-        {
-            form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, wert);
-        }
-
         /// <summary>Calls a protected On... method of a control, as the window system would.</summary>
         public static void Ereignis(Control c, string methode, EventArgs e)
         {
