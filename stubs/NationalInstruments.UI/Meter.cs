@@ -39,7 +39,7 @@ namespace NationalInstruments.UI.WindowsForms
                     g.DrawLine(SystemPens.ControlText, innen, aussen);
                     if (i % 2 == 0 || i == teilung.Length - 1)
                     {
-                        string text = teilung[i].ToString("G4");
+                        string text = teilung[i].ToString("G5");
                         SizeF groesse = g.MeasureString(text, Font);
                         PointF mitte = Punkt(mx, my, radius - 5f - groesse.Height * 0.7f, anteil);
                         g.DrawString(text, Font, schrift, mitte.X - groesse.Width / 2, mitte.Y - groesse.Height / 2);
