@@ -31,16 +31,12 @@ namespace NationalInstruments.UI
 
     public enum FormatStringMode { Numeric }
 
+    /// <summary>A tool-tip format; the stand-in shows no tool-tips, so it only has to be created.</summary>
     public class FormatString
     {
         public FormatString(FormatStringMode mode, string format)
         {
-            Mode = mode;
-            Format = format;
         }
-
-        public FormatStringMode Mode { get; private set; }
-        public string Format { get; private set; }
     }
 
     /// <summary>Shows a number with a fixed count of decimals, or in general form without one.</summary>

@@ -72,21 +72,15 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
         [InlineData("--zeile \"NG 6000W 32V 300-600A D A\"", 32.0, 600.0, 100.0, 1.0, "analog ta k2k3", false)]
         public void Erkennung_fuellt_GlobalRef_nach_Typ_und_Ausstattung(string geraet, double maxu, double maxid, double teiler_id, double teiler_pist, string ausstattung, bool usb)
         {
-            using (Geraet netzgeraet = new Geraet(geraet))
-                Ausfuehren(() =>
-                {
-                    Form1 form1 = Starten();
-                    Modal(Feld<Button>(form1, "button_ok").PerformClick, f => f is Form2, f =>
-                    {
-                        Assert.Equal(maxu, GlobalRef.maxu);
-                        Assert.Equal(maxid, GlobalRef.maxid);
-                        Assert.Equal(teiler_id, GlobalRef.teiler_id);
-                        Assert.Equal(teiler_pist, GlobalRef.teiler_pist);
-                        Assert.Equal(ausstattung, Ausstattung());
-                    });
-                    form1.Close();
-                    Assert.Equal(usb, netzgeraet.Befehle.Contains("suf 0"));
-                });
+            Verbunden(geraet, (f, netzgeraet) =>
+            {
+                Assert.Equal(maxu, GlobalRef.maxu);
+                Assert.Equal(maxid, GlobalRef.maxid);
+                Assert.Equal(teiler_id, GlobalRef.teiler_id);
+                Assert.Equal(teiler_pist, GlobalRef.teiler_pist);
+                Assert.Equal(ausstattung, Ausstattung());
+                Assert.Equal(usb, netzgeraet.Befehle.Contains("suf 0"));
+            });
         }
 
         [Fact]
