@@ -827,12 +827,19 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
 
                 // Reopened with the values Form2 may have changed, then closed again on the next
                 // timer3 tick.
-                serialPort1.PortName = GlobalRef.com_port;
-                serialPort1.BaudRate = GlobalRef.baudrate;
-                serialPort1.Open();
+                try
+                {
+                    serialPort1.PortName = GlobalRef.com_port;
+                    serialPort1.BaudRate = GlobalRef.baudrate;
+                    serialPort1.Open();
 
-                timer3_zaehler = 0;
-                timer3.Enabled = true;
+                    timer3_zaehler = 0;
+                    timer3.Enabled = true;
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
         }
 

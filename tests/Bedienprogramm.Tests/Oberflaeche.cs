@@ -103,8 +103,14 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
         /// <summary>Waits for a message box with this caption (and text) and closes it.</summary>
         public static void Meldung(Action ausloesen, string titel, string inhalt = "", int ms = 20000)
         {
-            Modal(ausloesen, f => f.Text == titel, f => Assert.Contains(f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic),
-                fi => fi.FieldType == typeof(string) && (((string)fi.GetValue(f)) ?? "").Contains(inhalt)), ms);
+            Modal(ausloesen, f => f.Text == titel, f => Enthaelt(f, inhalt), ms);
+        }
+
+        /// <summary>Asserts that a message box shows this text.</summary>
+        public static void Enthaelt(Form meldung, string inhalt)
+        {
+            Assert.Contains(meldung.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic),
+                fi => fi.FieldType == typeof(string) && (((string)fi.GetValue(meldung)) ?? "").Contains(inhalt));
         }
 
         /// <summary>A click on a button, radio button or check box, as the mouse gives it.</summary>

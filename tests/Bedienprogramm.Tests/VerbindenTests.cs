@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.IO.Ports;
 using System.Windows.Forms;
 using NationalInstruments.UI.WindowsForms;
@@ -80,6 +81,28 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
                 Assert.Equal(teiler_pist, GlobalRef.teiler_pist);
                 Assert.Equal(ausstattung, Ausstattung());
                 Assert.Equal(usb, netzgeraet.Befehle.Contains("suf 0"));
+            });
+        }
+
+        [Fact]
+        public void Beenden_nach_verlorenem_Port_meldet_den_Fehler_und_Form1_verbindet_neu()
+        {
+            Ausfuehren(() =>
+            {
+                Geraet netzgeraet = new Geraet("--typx 1,3,0,0");
+                Form1 form1 = Starten();
+                // The unit is unplugged while Form2 polls; Form2 asks to end, Form1 cannot reopen the port.
+                Modal(() => Modal(Feld<Button>(form1, "button_ok").PerformClick, f => f is Form2, f =>
+                {
+                    netzgeraet.Dispose();
+                    Meldung(() => { }, "Fehler", "Bitte Beenden");
+                    Feld<Button>(f, "button_beenden").PerformClick();
+                }), f => f.Text == "Fehler" && !Application.OpenForms.OfType<Form2>().Any(g => g.Visible), f => Enthaelt(f, "No such file"));
+                Assert.True(form1.Visible && Feld<Button>(form1, "button_ok").Enabled);
+
+                using (netzgeraet = new Geraet("--typx 1,3,0,0 --wert m1=1"))
+                    Modal(Feld<Button>(form1, "button_ok").PerformClick, f => f is Form2, f => Assert.True(Warten(() => Feld<Led>(f, "led_u").Value)));
+                form1.Close();
             });
         }
 
