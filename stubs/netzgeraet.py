@@ -174,11 +174,13 @@ def main():
     p.add_argument("--link", default="/dev/ttyACM_netzgeraet", help="name of the port under /dev")
     p.add_argument("--typx", type=lambda s: [int(x) for x in s.split(",")], help="family,model,features,k2k3")
     p.add_argument("--zeile", help="model line answered to typ?")
-    p.add_argument("--version", default="Version 3.9")
+    p.add_argument("--version", help='default "Version 3.9", for a K2/K3 code 5 (sweep) unit "Version ngt2.1"')
     p.add_argument("--wert", action="append", default=[], help="KEY=N: a stored value at the start, e.g. m1=1")
     p.add_argument("--unbekannt", action="append", default=[], help="KEY: a command this unit does not know")
     p.add_argument("--stumm", action="store_true")
     args = p.parse_args()
+    if args.version is None:
+        args.version = "Version ngt2.1" if args.typx is not None and args.typx[3] & 15 == 5 else "Version 3.9"
 
     master, slave = os.openpty()
     tty.setraw(slave)

@@ -29,7 +29,7 @@ namespace NationalInstruments.UI.WindowsForms
         }
 
         public NumericCoercionMode CoercionMode { get; set; }
-        public double CoercionInterval { get; set; }
+        public double CoercionInterval { get; set; } = 1.0;
         public NumericOutOfRangeMode OutOfRangeMode { get; set; }
         public NumericFormatMode EditRangeNumericFormatMode { get; set; }
 

@@ -48,12 +48,12 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
         {
             Verbunden(Sng, (f, g) =>
             {
-                Tippen(Zahl(f, "u"), "12.5");
+                Tippen(Zahl(f, "u"), "12.345");
                 Tippen(Zahl(f, "um"), "30");
                 Tippen(Zahl(f, "id"), "2.5");
                 Tippen(Zahl(f, "is"), "1.25");
                 Tippen(Zahl(f, "p"), "100");
-                Gesendet(g, "u 12500", "um 30000", "id 2500", "is 1250", "p 1000");
+                Gesendet(g, "u 12345", "um 30000", "id 2500", "is 1250", "p 1000");
 
                 foreach (string name in new[] { "u", "um", "id", "is", "p" })
                 {
@@ -77,7 +77,8 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
             // K2/K3 code 1 with islg/filg (16) and uig/iig (32).
             Verbunden("--typx 2,3,63,49 --wert sen=2", (f, g) =>
             {
-                Assert.True(Warten(() => Feld<RadioButton>(f, "radioButton_filter_sense_on").Checked));
+                // sen: bit 0 sense, bit 1 filter.
+                Assert.True(Warten(() => Feld<RadioButton>(f, "radioButton_filter_sense_on").Checked && Feld<RadioButton>(f, "radioButton_sense_off").Checked));
                 Klick(f, "radioButton_shutd_on");
                 Klick(f, "radioButton_sense_on");
                 Klick(f, "radioButton_pf_on");
@@ -86,7 +87,8 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
                 Klick(f, "radioButton_idn_off");
                 Klick(f, "checkBox_uaf");
                 Klick(f, "checkBox_idmod");
-                Tippen(Zahl(f, "fu"), "5");
+                // Whole-number fields send whole numbers.
+                Tippen(Zahl(f, "fu"), "4.6");
                 Tippen(Zahl(f, "ulin"), "10");
                 Tippen(Zahl(f, "uvg"), "20");
                 Tippen(Zahl(f, "ug"), "1.5");
@@ -94,7 +96,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
                 Tippen(Zahl(f, "muig"), "3");
                 Tippen(Zahl(f, "miig"), "4");
                 Tippen(Zahl(f, "islg"), "1.5");
-                Tippen(Zahl(f, "filg"), "2");
+                Tippen(Zahl(f, "filg"), "1.6");
                 Gesendet(g, "shutdon", "sen 3", "pfon", "pn 1", "un 2", "idn 0", "saf 9", "fu 5", "ulin 10000", "uvg 20000",
                     "ug 15000", "idg 20000", "muig 3", "miig 4", "islg 1500", "filg 2");
 
@@ -105,6 +107,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
                 Assert.True(Feld<RadioButton>(f, "radioButton_un_on").Checked);
                 Assert.True(Feld<CheckBox>(f, "checkBox_idmod").Checked && !Feld<CheckBox>(f, "checkBox_umod").Checked);
                 Assert.Equal(1.5, Zahl(f, "islg").Value);
+                Assert.Equal(2.0, Zahl(f, "filg").Value);
                 Assert.Equal(1.5, Zahl(f, "ug").Value);
                 Klick(f, "radioButton_shutd_off");
                 Gesendet(g, "shutdoff");
@@ -178,8 +181,11 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
         [Fact]
         public void Sweep_starten_stoppen_und_Werte_mit_Endperiode()
         {
-            Verbunden("--typx 2,3,63,5 --wert swpe=40 --wert id=300", (f, g) =>
+            Verbunden("--typx 2,3,63,5 --wert swpe=40 --wert id=300 --wert fsen=4", (f, g) =>
             {
+                // A sweep unit has no filter sense: the fsen field alone is shown and read.
+                Assert.True(Feld<Panel>(f, "panel_fsen_usen").Visible && !Feld<Panel>(f, "panel_filter_sense").Visible);
+                Assert.True(Warten(() => Zahl(f, "fsen").Value == 4.0), "fsen wird nicht gelesen");
                 Assert.True(Warten(() => Zahl(f, "swpe").Value == 40.0), "Endperiode zeigt nicht den Wert des Geräts");
                 Assert.True(Warten(() => Zahl(f, "iilg").Value == 30.0));
                 Klick(f, "radioButton_dreieck");
@@ -216,7 +222,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
             int exttrig = 2 | 8 | 16 | 64 | 2048 | 4096;
             // Code 5 brings the trigger outputs (to).
             Verbunden("--typx 2,3,63,5 --wert m1=" + (2 | 8 | 1024 | 4096) + " --wert km=" + km + " --wert exttrig=" + exttrig +
-                " --wert tl=5 --wert to=2 --wert pn=3 --wert sen=1", (f, g) =>
+                " --wert tl=5 --wert to=2 --wert pn=3", (f, g) =>
             {
                 Abgefragt(g, "m1?");
                 Assert.Equal(new[] { false, true, false, true, false, true }, new[] { "u", "um", "id", "is", "p", "uvg" }.Select(n => Feld<Led>(f, "led_" + n).Value));
@@ -227,12 +233,11 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
                 Assert.True(Led(f, "exttrig2_modus1", 1) && Led(f, "exttrig2_modus2", 0) && Led(f, "exttrig2_modus2", 1) && Led(f, "exttrig2_modus3", 1)
                     && Led(f, "exttrig2_modus4", 1) && Led(f, "exttrig2_modus5", 1) && Led(f, "exttrig2_modus6", 1));
                 Assert.False(Led(f, "exttrig2_modus1", 0) || Led(f, "exttrig2_modus3", 0) || Led(f, "exttrig2_modus6", 0));
-                // Levels and outputs: one bit each; pn: auto before on; sen: sense without filter.
+                // Levels and outputs: one bit each; pn: auto before on.
                 Assert.True(Feld<RadioButton>(f, "radioButton_exttrig2_high").Checked && Feld<RadioButton>(f, "radioButton_ta1_low").Checked
                     && Feld<RadioButton>(f, "radioButton_ta2_high").Checked);
                 Assert.True(Feld<RadioButton>(f, "radioButton_ta1_0").Checked && Feld<RadioButton>(f, "radioButton_ta2_1").Checked);
                 Assert.True(Feld<RadioButton>(f, "radioButton_pn_auto").Checked);
-                Assert.True(Feld<RadioButton>(f, "radioButton_sense_on").Checked && Feld<RadioButton>(f, "radioButton_filter_sense_off").Checked);
             });
         }
 
@@ -266,9 +271,9 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
                 Abgefragt(g, "m1?");
                 Assert.Equal(1.25, Zahl(f, "uig").Value);
                 Assert.Equal(0.5, Zahl(f, "iig").Value);
-                foreach (string frage in new[] { "iig?", "muig?", "miig?", "ug?", "idg?", "un?", "idn?", "sen?", "islg?", "islgm?" })
+                foreach (string frage in new[] { "iig?", "muig?", "miig?", "ug?", "idg?", "un?", "idn?", "islg?", "islgm?" })
                     Assert.Contains(frage, g.Befehle);
-                foreach (string frage in new[] { "iilg?", "swfa?", "swfe?", "swpa?", "swpe?", "swpg?", "swa?", "fsen?", "filg?" })
+                foreach (string frage in new[] { "iilg?", "swfa?", "swfe?", "swpa?", "swpe?", "swpg?", "swa?", "filg?" })
                     Assert.DoesNotContain(frage, g.Befehle);
             });
         }
