@@ -29,11 +29,10 @@ namespace NationalInstruments.UI.WindowsForms
                 g.FillPie(zifferblatt, mx - radius, my - radius, 2 * radius, 2 * radius, -ScaleArc.StartAngle, -ScaleArc.SweepAngle);
                 g.DrawArc(SystemPens.ControlDark, mx - radius, my - radius, 2 * radius, 2 * radius, -ScaleArc.StartAngle, -ScaleArc.SweepAngle);
 
-                double span = Range.Maximum - Range.Minimum;
                 double[] teilung = Teilung();
                 for (int i = 0; i < teilung.Length; i++)
                 {
-                    double anteil = span > 0.0 ? (teilung[i] - Range.Minimum) / span : 0.0;
+                    double anteil = AnteilVon(teilung[i]);
                     PointF aussen = Punkt(mx, my, radius, anteil);
                     PointF innen = Punkt(mx, my, radius - 5f, anteil);
                     g.DrawLine(SystemPens.ControlText, innen, aussen);

@@ -77,10 +77,9 @@ namespace NationalInstruments.UI.WindowsForms
                 g.DrawLine(SystemPens.ControlDark, xWert, 4, xWert, 14);
 
                 // The scale at the bottom: a tick and a label for every step of the range.
-                double span = Range.Maximum - Range.Minimum;
                 foreach (double wert in Teilung())
                 {
-                    int x = Rand + (span > 0.0 ? (int)Math.Round((wert - Range.Minimum) / span * Spurbreite) : 0);
+                    int x = Rand + (int)Math.Round(AnteilVon(wert) * Spurbreite);
                     g.DrawLine(SystemPens.ControlText, x, 19, x, 23);
                     string text = wert.ToString("G5");
                     SizeF groesse = g.MeasureString(text, Font);

@@ -36,11 +36,14 @@ namespace NationalInstruments.UI.WindowsForms
         /// <summary>Share of the range below the value, 0 to 1.</summary>
         protected double Anteil
         {
-            get
-            {
-                double span = range.Maximum - range.Minimum;
-                return span > 0.0 && !double.IsInfinity(span) ? (value - range.Minimum) / span : 0.0;
-            }
+            get { return AnteilVon(value); }
+        }
+
+        /// <summary>Share of the range below a value on the scale, 0 to 1.</summary>
+        protected double AnteilVon(double wert)
+        {
+            double span = range.Maximum - range.Minimum;
+            return span > 0.0 && !double.IsInfinity(span) ? (wert - range.Minimum) / span : 0.0;
         }
 
         /// <summary>The scale's labelled values, from the minimum to the maximum.</summary>
