@@ -43,9 +43,11 @@ class Netzgeraet:
         self.schreibschutz = {"1": True, "2": True, "3": True}
         self.kurve = None         # the curve being uploaded: [number, names, values]
         self.verworfen = False    # a bad curve: its further values are dropped until "e"
+        sweep = args.typx is not None and args.typx[3] & 15 == 5
+        if args.version is None:
+            args.version = "Version ngt2.1" if sweep else "Version 3.9"
         # SNG/NG lines and typx units with K2/K3 code 5 have the sine phase column (suv).
-        self.suv = any(v in args.version for v in ("3.8", "3.9", "4.")) or \
-            (args.typx is not None and args.typx[3] & 15 == 5)
+        self.suv = any(v in args.version for v in ("3.8", "3.9", "4.")) or sweep
 
     def antwort(self, befehl):
         """Returns the bytes the unit answers to one command (without its CR)."""
@@ -179,8 +181,6 @@ def main():
     p.add_argument("--unbekannt", action="append", default=[], help="KEY: a command this unit does not know")
     p.add_argument("--stumm", action="store_true")
     args = p.parse_args()
-    if args.version is None:
-        args.version = "Version ngt2.1" if args.typx is not None and args.typx[3] & 15 == 5 else "Version 3.9"
 
     master, slave = os.openpty()
     tty.setraw(slave)
