@@ -10,9 +10,6 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
     /// <summary>Form2 as Form1 opens it on the device stand-in.</summary>
     public class BedienfensterTests
     {
-        // An SNG 1200W 40V 60-120A with every feature bit and K2/K3; version 3.9 brings filter sense.
-        const string Sng = "--typx 2,3,63,1";
-
         static NumericEdit Zahl(Form2 f, string name)
         {
             return Feld<NumericEdit>(f, "numericEdit_" + name);

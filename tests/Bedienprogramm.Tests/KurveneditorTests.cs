@@ -11,7 +11,6 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
     /// <summary>Form3 as Form2's "Kurvenspeicher Messpeicher" opens it.</summary>
     public class KurveneditorTests
     {
-        const string Sng = "--typx 2,3,63,1";
         const string Kurve = "k1wpoff\r\nkuid1\r\n5\r\n2\r\n100\r\n6\r\n3\r\n200\r\ne\r\nk1wpon\r\n";
         const string Ausgabe = "Kurve 1\r\n\r\n\tu\tid\tZeit\r\n\r\n1\t5\t2\t100\r\n2\t6\t3\t200\r\n";
 

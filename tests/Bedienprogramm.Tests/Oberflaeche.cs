@@ -12,6 +12,9 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
     /// <summary>Drives the forms as a person would: on one UI thread, through their own controls and handlers.</summary>
     static class Oberflaeche
     {
+        // An SNG 1200W 40V 60-120A with every feature bit and K2/K3; version 3.9 brings filter sense.
+        public const string Sng = "--typx 2,3,63,1";
+
         /// <summary>Runs a test body on an STA thread of its own, as the program's Main does.</summary>
         public static void Ausfuehren(Action aktion)
         {
