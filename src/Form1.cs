@@ -147,11 +147,13 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
 
                 if (bytes_to_read > 0)
                 { 
-                    // merker_array_1 is the write position in array_einlesen and grows across
-                    // calls. Every new chunk is appended after the bytes already received since
-                    // button_ok reset it.
-                    serialPort1.Read(array_einlesen, merker_array_1, bytes_to_read);
-                    merker_array_1 += bytes_to_read;
+                    // merker_array_1 is the write position in array_einlesen. Every new chunk is
+                    // appended after the unfinished line that earlier calls left at the front,
+                    // at most as far as the buffer reaches, and by as many bytes as Read returns.
+                    // An unfinished line that fills the whole buffer is dropped.
+                    if (merker_array_1 == array_einlesen.Length)
+                        merker_array_1 = 0;
+                    merker_array_1 += serialPort1.Read(array_einlesen, merker_array_1, Math.Min(bytes_to_read, array_einlesen.Length - merker_array_1));
                 }
 
                 // merker_array_2 marks the start of the first line not yet parsed. Scanning from
@@ -164,9 +166,9 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
                         text = "";
 
                         // Copies the line including its terminating CR into typ_array from index
-                        // 0. Bytes past the line's length keep values from earlier lines or the
-                        // clear in button_ok.
-                        for (i2 = 0; i2 <= (i - merker_array_2); i2++)
+                        // 0, at most as many bytes as typ_array holds. Bytes past the line's
+                        // length keep values from earlier lines or the clear in button_ok.
+                        for (i2 = 0; (i2 <= (i - merker_array_2)) && (i2 < typ_array.Length); i2++)
                         {
                             typ_array[i2] = array_einlesen[merker_array_2 + i2];
                             text = text + (char)typ_array[i2];
@@ -194,11 +196,10 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
 
                         // For an SNG reply, positions 3 to 6 of typ_array are overwritten with
                         // small codes below. timer1 reads those codes rather than the characters
-                        // that were there. Only positions 0 to 2 still hold "SNG".
+                        // that were there. Only positions 0 to 2 still hold "SNG". typ_ok is set
+                        // after the codes, so timer1 on the UI thread never reads them half written.
                         if ((typ_array[0] == (byte)'S') && (typ_array[1] == (byte)'N') && (typ_array[2] == (byte)'G'))
                         { 
-                            typ_ok = true;
-
                             // Unmatched model strings leave typ_array[3] as the character from the
                             // reply. timer1 then keeps its fallback limits of 10.
                             if (text.StartsWith("SNG 1000W 40V 40-100A L"))
@@ -251,14 +252,14 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
 
                             if (text.Contains(" L "))
                                 typ_array[6] = 1;
+
+                            typ_ok = true;
                         }
 
                         // NG replies store their codes one position lower than SNG, in
                         // typ_array[2] and [3]. Position 2 no longer holds 'G' afterwards.
                         if ((typ_array[0] == (byte)'N') && (typ_array[1] == (byte)'G'))
                         {
-                            typ_ok = true;
-
                             if (text.Contains(" C "))
                                 typ_array[2] = 1;
 
@@ -279,9 +280,17 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
 
                             if (text.Contains(" UA"))
                                 typ_array[3] = 3;
+
+                            typ_ok = true;
                         }
                     }
                 }
+
+                // The parsed lines are dropped and the unfinished rest moves to the front, so
+                // that replies never fill the buffer.
+                Array.Copy(array_einlesen, merker_array_2, array_einlesen, 0, merker_array_1 - merker_array_2);
+                merker_array_1 -= merker_array_2;
+                merker_array_2 = 0;
             }
             catch (Exception ex2)
             {

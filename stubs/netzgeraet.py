@@ -10,6 +10,7 @@ the set values, nothing else is simulated.
   python3 stubs/netzgeraet.py --zeile "SNG 1200W 40V 60-120A L EA UA L "   answers typ? (SNG/NG)
   python3 stubs/netzgeraet.py --stumm                  a unit that never answers
   --wert m1=1 (a stored value at the start), --unbekannt KEY (a command the unit does not know)
+  --stoerzeilen N (N lines of line noise ahead of its first answer, as at power-up)
 """
 import argparse, os, re, select, signal, sys, tty
 
@@ -180,6 +181,7 @@ def main():
     p.add_argument("--wert", action="append", default=[], help="KEY=N: a stored value at the start, e.g. m1=1")
     p.add_argument("--unbekannt", action="append", default=[], help="KEY: a command this unit does not know")
     p.add_argument("--stumm", action="store_true")
+    p.add_argument("--stoerzeilen", type=int, default=0, help="N: lines of noise ahead of the first answer")
     args = p.parse_args()
 
     master, slave = os.openpty()
@@ -199,6 +201,8 @@ def main():
                 roh, puffer = puffer.split(b"\r", 1)
                 befehl = roh.decode("latin-1").strip("\n")
                 antwort = geraet.antwort(befehl)
+                if antwort and args.stoerzeilen:
+                    antwort, args.stoerzeilen = (bytes(range(0x80, 0xb2)) + b"\r") * args.stoerzeilen + antwort, 0
                 print("<- %r  -> %r" % (befehl, antwort), flush=True)
                 os.write(master, antwort)
     finally:

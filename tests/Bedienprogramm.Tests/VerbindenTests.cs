@@ -12,6 +12,8 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
     {
         [Theory]
         [InlineData("--typx 1,3,57,0", 22.0, 24.0, 528.0, 100.0, false, false, true)]
+        // Line noise ahead of the first answer, more than Form1's receive buffer holds at once.
+        [InlineData("--typx 1,3,57,0 --stoerzeilen 5", 22.0, 24.0, 528.0, 100.0, false, false, true)]
         [InlineData("--typx 2,3,63,5", 40.0, 120.0, 4800.0, 10.0, true, true, true)]
         [InlineData("--zeile \"SNG 1200W 40V 60-120A L EA UA L \"", 40.0, 120.0, 4800.0, 10.0, false, true, true)]
         [InlineData("--zeile \"NG 6000W 32V 300-600A EA A\"", 32.0, 600.0, 19200.0, 10.0, false, false, false)]
