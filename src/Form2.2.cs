@@ -688,11 +688,13 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
         /// <summary>
         /// Releasing the slider copies its value into the numeric field. The field's ValueChanged
         /// then queues the command, so a drag sends one command on release rather than one per
-        /// movement.
+        /// movement. Polling resumes on release, also when the value is unchanged and nothing is
+        /// sent.
         /// </summary>
         private void slide_u_MouseUp(object sender, MouseEventArgs e)
         {
             numericEdit_u.Value = slide_u.Value;
+            u_abfragen = true;
         }
 
         private void numericEdit_u_ValueChanged(object sender, EventArgs e)
@@ -726,6 +728,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
         private void slide_um_MouseUp(object sender, MouseEventArgs e)
         {
             numericEdit_um.Value = slide_um.Value;
+            um_abfragen = true;
         }
 
         private void numericEdit_um_ValueChanged(object sender, EventArgs e)
@@ -752,6 +755,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
         private void slide_id_MouseUp(object sender, MouseEventArgs e)
         {
             numericEdit_id.Value = slide_id.Value;
+            id_abfragen = true;
         }
 
         private void numericEdit_id_ValueChanged(object sender, EventArgs e)
@@ -779,6 +783,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
         private void slide_is_MouseUp(object sender, MouseEventArgs e)
         {
             numericEdit_is.Value = slide_is.Value;
+            is_abfragen = true;
         }
 
         private void numericEdit_is_ValueChanged(object sender, EventArgs e)
@@ -806,6 +811,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
         private void slide_p_MouseUp(object sender, MouseEventArgs e)
         {
             numericEdit_p.Value = slide_p.Value;
+            p_abfragen = true;
         }
 
         private void numericEdit_p_ValueChanged(object sender, EventArgs e)

@@ -55,14 +55,19 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
                 foreach (string name in new[] { "u", "um", "id", "is", "p" })
                 {
                     Slide slide = Feld<Slide>(f, "slide_" + name);
-                    Ereignis(slide, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, slide.Width - 8, 5, 0));
-                    Ereignis(slide, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, slide.Width - 8, 5, 0));
+                    // The second click leaves the value as it is; polling resumes all the same.
+                    for (int klick = 0; klick < 2; klick++)
+                    {
+                        Ereignis(slide, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, slide.Width - 8, 5, 0));
+                        Ereignis(slide, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, slide.Width - 8, 5, 0));
+                    }
                     Assert.Equal(slide.Range.Maximum, Zahl(f, name).Value);
                 }
                 Gesendet(g, "u 40000", "um 40000", "id 120000", "is 60000", "p 48000");
 
                 // The device's answer is shown, not sent back.
-                Abgefragt(g, "u?");
+                foreach (string name in new[] { "u", "um", "id", "is", "p" })
+                    Abgefragt(g, name + "?");
                 Assert.Equal(40.0, Zahl(f, "u").Value);
                 Assert.Single(g.Befehle.FindAll(b => b == "u 40000"));
             });
