@@ -386,6 +386,9 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
             Form3 kurveneditor = new Form3();
             AddOwnedForm(kurveneditor);
             kurveneditor.ShowDialog();  // modal, sorgt für Rückmeldung wenn Formular geschlossen
+            // A dialog is not disposed when it closes; it is released here.
+            RemoveOwnedForm(kurveneditor);
+            kurveneditor.Dispose();
             // Runs only after ShowDialog returns, that is, after Form3 has been closed.
             port_oeffnen();
         }

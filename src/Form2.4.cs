@@ -15,6 +15,16 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
     /// </summary>
     private void serialPort1_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
     {  
+      // DataReceived comes on the port's worker thread; the chunk is read and decoded on the UI
+      // thread, which owns the controls. BeginInvoke does not wait, so closing the port cannot
+      // block on it, and a port closed in the meantime leaves nothing to read.
+      if (InvokeRequired)
+      {
+        BeginInvoke(new System.IO.Ports.SerialDataReceivedEventHandler(serialPort1_DataReceived), sender, e);
+        return;
+      }
+      if (!serialPort1.IsOpen)
+        return;
       int i,j,k,l;
       double empfangswert;
       string[] s2 = new  string[100000];

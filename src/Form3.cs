@@ -180,6 +180,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
                     Stream strm = openFileDialog1.OpenFile();
                     StreamReader sr = new StreamReader(strm);
                     textBox_eingabe.Text = sr.ReadToEnd();
+                    sr.Close();
                 }
             }
             catch
@@ -211,6 +212,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
                     Stream strm = openFileDialog1.OpenFile();
                     StreamReader sr = new StreamReader(strm);
                     textBox_ausgabe.Text = sr.ReadToEnd();
+                    sr.Close();
                 }
             }
             catch
@@ -419,6 +421,17 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
         /// </summary>
         private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
+            // DataReceived comes on the port's worker thread; the chunk is read and evaluated on the
+            // UI thread, which owns the text boxes and the send queue. BeginInvoke does not wait,
+            // so closing the port cannot block on it, and a port closed in the meantime leaves
+            // nothing to read.
+            if (InvokeRequired)
+            {
+                BeginInvoke(new SerialDataReceivedEventHandler(serialPort1_DataReceived), sender, e);
+                return;
+            }
+            if (!serialPort1.IsOpen)
+                return;
             int index;
             string[] s1 = new string[100000];
 
