@@ -52,7 +52,8 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
                 Tippen(Zahl(f, "p"), "100");
                 Gesendet(g, "u 12345", "um 30000", "id 2500", "is 1250", "p 1000");
 
-                foreach (string name in new[] { "u", "um", "id", "is", "p" })
+                string[] namen = { "u", "um", "id", "is", "p" };
+                foreach (string name in namen)
                 {
                     Slide slide = Feld<Slide>(f, "slide_" + name);
                     // The second click leaves the value as it is; polling resumes all the same.
@@ -66,7 +67,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
                 Gesendet(g, "u 40000", "um 40000", "id 120000", "is 60000", "p 48000");
 
                 // The device's answer is shown, not sent back.
-                foreach (string name in new[] { "u", "um", "id", "is", "p" })
+                foreach (string name in namen)
                     Abgefragt(g, name + "?");
                 Assert.Equal(40.0, Zahl(f, "u").Value);
                 Assert.Single(g.Befehle.FindAll(b => b == "u 40000"));
