@@ -923,12 +923,12 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
 		this.label75.AutoSize = true;
 		
 				
-		InitializeComponentPart2();
-		InitializeComponentPart3();
-		InitializeComponentPart4();
-		InitializeComponentPart5();
-		InitializeComponentPart6();
-		InitializeComponentPart7();
+		InitializeIstwerte();
+		InitializeSollwerte();
+		InitializeAktionen();
+		InitializeKurven();
+		InitializeSweep();
+		InitializeMeldungen();
 		}
 	}
 }

@@ -2,7 +2,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
 {
     public partial class Form2 : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart7()
+        private void InitializeMeldungen()
         {
             this.led_st_vor.OffColor = System.Drawing.SystemColors.ControlDark;
             this.led_st_vor.OnColor = System.Drawing.Color.Red;

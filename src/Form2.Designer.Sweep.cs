@@ -2,7 +2,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
 {
     public partial class Form2
     {
-        private void InitializeComponentPart6()
+        private void InitializeSweep()
         {
             label73.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             label73.ForeColor = System.Drawing.Color.DarkRed;

@@ -11,7 +11,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
         /// <summary>
         /// Time fields snap to 0.1 ms within 0..1638300; curve points clamp to 1..8190.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeKurven()
         {
             this.ledArray_trig1_modus4.ItemTemplate.OffColor = System.Drawing.SystemColors.Control;
             this.ledArray_trig1_modus4.ItemTemplate.OnColor = System.Drawing.Color.DarkRed;

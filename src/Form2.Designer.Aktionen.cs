@@ -5,7 +5,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
         /// <summary>
         /// LED column height is 20 px per LED plus 2; nine give 182.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeAktionen()
         {
             this.ledArray_aktion3.ItemTemplate.LedStyle = NationalInstruments.UI.LedStyle.Square3D;
             this.ledArray_aktion3.ItemTemplate.Location = new System.Drawing.Point(0, 0);

@@ -16,7 +16,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
         /// Several panels start hidden. LED array height follows lamp count: nine 20-pixel lamps
         /// give 182.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeSollwerte()
         {
             this.label125.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label125.ForeColor = System.Drawing.SystemColors.WindowText;

@@ -9,7 +9,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x {
     /// <summary>
     /// Most panels start hidden; numeric fields clamp out-of-range input into their range.
     /// </summary>
-    private void InitializeComponentPart2() {
+    private void InitializeIstwerte() {
       this.label75.Font = new Font("Tahoma", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
       this.label75.ForeColor = SystemColors.WindowText;
       this.label75.Location = new Point(190, 5);
