@@ -9,7 +9,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
     public partial class Form1 : Form
     {
 
-        private Button buttonvorschau_lng;
+        private Button button_vorschau_lng;
         private Label label5;
         private Label label3;
         private ProgressBar progressBar1;
@@ -54,7 +54,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.buttonvorschau_lng = new System.Windows.Forms.Button();
+            this.button_vorschau_lng = new System.Windows.Forms.Button();
             this.label5 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
             this.progressBar1 = new System.Windows.Forms.ProgressBar();
@@ -76,16 +76,16 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
             this.button_sng_n = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
-            // buttonvorschau_lng
+            // button_vorschau_lng
             // 
-            this.buttonvorschau_lng.Location = new System.Drawing.Point(120, 265);
-            this.buttonvorschau_lng.Name = "buttonvorschau_lng";
-            this.buttonvorschau_lng.Size = new System.Drawing.Size(100, 30);
-            this.buttonvorschau_lng.TabIndex = 128;
-            this.buttonvorschau_lng.TabStop = false;
-            this.buttonvorschau_lng.Text = "Vorschau LNG";
-            this.buttonvorschau_lng.UseVisualStyleBackColor = true;
-            this.buttonvorschau_lng.Click += new System.EventHandler(this.buttonvorschau_lng_Click);
+            this.button_vorschau_lng.Location = new System.Drawing.Point(120, 265);
+            this.button_vorschau_lng.Name = "button_vorschau_lng";
+            this.button_vorschau_lng.Size = new System.Drawing.Size(100, 30);
+            this.button_vorschau_lng.TabIndex = 128;
+            this.button_vorschau_lng.TabStop = false;
+            this.button_vorschau_lng.Text = "Vorschau LNG";
+            this.button_vorschau_lng.UseVisualStyleBackColor = true;
+            this.button_vorschau_lng.Click += new System.EventHandler(this.button_vorschau_lng_Click);
             // 
             // label5
             // 
@@ -320,7 +320,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
             this.Controls.Add(this.button_sng_n);
             this.Controls.Add(this.button_sng_g);
             this.Controls.Add(this.listView1);
-            this.Controls.Add(this.buttonvorschau_lng);
+            this.Controls.Add(this.button_vorschau_lng);
             this.Controls.Add(this.label5);
             this.Controls.Add(this.label3);
             this.Controls.Add(this.progressBar1);

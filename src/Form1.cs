@@ -906,7 +906,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
         /// Preview of a sample LNG model. It uses the same limits as the code pair 1 and 3 in
         /// timer1, with maxu 22, maxid 24, maxis 16 and maxp 528.
         /// </summary>
-        private void buttonvorschau_lng_Click(object sender, EventArgs e)
+        private void button_vorschau_lng_Click(object sender, EventArgs e)
         {
             GlobalRef.einstellungen_ok = false;
             GlobalRef.tsu_vorhanden = true;

@@ -32,7 +32,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x.Tests
 
         [Theory]
         [InlineData("button_vorschau_sng", 40.0, "0.000", true, false, false, true)]
-        [InlineData("buttonvorschau_lng", 22.0, "0.000", true, false, false, false)]
+        [InlineData("button_vorschau_lng", 22.0, "0.000", true, false, false, false)]
         [InlineData("button_sng_g", 40.0, "0.00", false, true, false, false)]
         [InlineData("button_sng_n", 40.0, "0.000", true, false, true, false)]
         public void Vorschau_zeigt_Grenzen_und_Ausstattung_des_Musters(string knopf, double maxu, string strom, bool leistung, bool sweep, bool uig_iig, bool analog)
