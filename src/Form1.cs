@@ -178,10 +178,10 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
 
                         // A "typx=" reply is kept as raw bytes. timer1 later reads typ_array[5] to
                         // [8] as numeric codes and bit masks, not as characters.
-                        if ((typ_array[0] == (byte)'t') && (typ_array[1] == (byte)'y') && (typ_array[2] == (byte)'p') && (typ_array[3] == (byte)'x') && (typ_array[4] == (byte)'='))
+                        if ((typ_array[0] == 't') && (typ_array[1] == 'y') && (typ_array[2] == 'p') && (typ_array[3] == 'x') && (typ_array[4] == '='))
                             typ_ok = true;
 
-                        if ((typ_array[0] == (byte)'V') && (typ_array[1] == (byte)'e') && (typ_array[2] == (byte)'r') && (typ_array[3] == (byte)'s') && (typ_array[4] == (byte)'i') && (typ_array[5] == (byte)'o') && (typ_array[6] == (byte)'n'))
+                        if ((typ_array[0] == 'V') && (typ_array[1] == 'e') && (typ_array[2] == 'r') && (typ_array[3] == 's') && (typ_array[4] == 'i') && (typ_array[5] == 'o') && (typ_array[6] == 'n'))
                         {
                             // Plain substring tests, so "3." also matches "3.8" and "3.9". A
                             // version that contains "3.8" sets both filter_sense and tsuv.
@@ -198,7 +198,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
                         // small codes below. timer1 reads those codes rather than the characters
                         // that were there. Only positions 0 to 2 still hold "SNG". typ_ok is set
                         // after the codes, so timer1 on the UI thread never reads them half written.
-                        if ((typ_array[0] == (byte)'S') && (typ_array[1] == (byte)'N') && (typ_array[2] == (byte)'G'))
+                        if ((typ_array[0] == 'S') && (typ_array[1] == 'N') && (typ_array[2] == 'G'))
                         { 
                             // Unmatched model strings leave typ_array[3] as the character from the
                             // reply. timer1 then keeps its fallback limits of 10.
@@ -258,7 +258,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
 
                         // NG replies store their codes one position lower than SNG, in
                         // typ_array[2] and [3]. Position 2 no longer holds 'G' afterwards.
-                        if ((typ_array[0] == (byte)'N') && (typ_array[1] == (byte)'G'))
+                        if ((typ_array[0] == 'N') && (typ_array[1] == 'G'))
                         {
                             if (text.Contains(" C "))
                                 typ_array[2] = 1;
@@ -314,7 +314,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
                 // For SNG, tsuv is cleared here before "version?" is sent. The version reply can
                 // then set it true again in DataReceived. Setting it after the reply would discard
                 // that result.
-                if ((typ_array[0] == (byte)'S') && (typ_array[1] == (byte)'N') && (typ_array[2] == (byte)'G'))
+                if ((typ_array[0] == 'S') && (typ_array[1] == 'N') && (typ_array[2] == 'G'))
                 {
                     GlobalRef.ulin_uvg_vorhanden = true;
                     GlobalRef.fu_vorhanden = true;
@@ -419,7 +419,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
                     // may therefore receive the query several times.
                     serialPort1.Write("version?\r");
                 } 
-                else if ((typ_array[0] == (byte)'N') && (typ_array[1] == (byte)'G')) 
+                else if ((typ_array[0] == 'N') && (typ_array[1] == 'G')) 
                 {
                     // NG models get no version query. version_ok is set directly below, and
                     // filter_sense and tsuv are cleared outright.
@@ -475,7 +475,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
 
                     version_ok = true;
                 }
-                else if ((typ_array[0] == (byte)'t') && (typ_array[1] == (byte)'y') && (typ_array[2] == (byte)'p') && (typ_array[3] == (byte)'x') && (typ_array[4] == (byte)'='))
+                else if ((typ_array[0] == 't') && (typ_array[1] == 'y') && (typ_array[2] == 'p') && (typ_array[3] == 'x') && (typ_array[4] == '='))
                 {
                     // Only the codes 1 and 2 in typ_array[5] are accepted. Any other value ends
                     // the handshake with the wrong-device message.
