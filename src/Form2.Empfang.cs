@@ -9,7 +9,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
   {
     /// <summary>
     /// Handles one chunk of serial data. Chunks can end mid-line, so text without its closing
-    /// &lt;LF&gt; is kept in the field s and the next call completes it. Each complete line has the
+    /// &lt;LF&gt; is kept in the field s_empfangen and the next call completes it. Each complete line has the
     /// form "key=value\n". The key picks the control to update, and the value is decoded into
     /// empfangswert, a double, and l, the same value truncated to int for bit fields.
     /// </summary>
@@ -30,29 +30,29 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
       string[] s2 = new  string[100000];
       char[] c_array = new char[1000];
       
-      // The new chunk is appended to whatever fragment the previous call left in s, so a reply
+      // The new chunk is appended to whatever fragment the previous call left in s_empfangen, so a reply
       // split across two DataReceived events becomes whole again.
-      s += serialPort1.ReadExisting();       //Empfangsstring wird gebildet
+      s_empfangen += serialPort1.ReadExisting();       //Empfangsstring wird gebildet
       // Splitting on <CR> only yields a piece ending in <LF> if a <CR> follows it. If the buffer
       // ends right after <LF>, a <CR> is appended so the last line still counts as complete,
       // instead of being held back until the next chunk arrives.
-      if(s.EndsWith("\n"))               //ein String ist im Empfang komplett wenn er mit <LF> endet
-        s += "\r";                     //dann aber gleich den letzten Buchstaben <CR> anhängen, ist sonst manchmal nicht so
+      if(s_empfangen.EndsWith("\n"))               //ein String ist im Empfang komplett wenn er mit <LF> endet
+        s_empfangen += "\r";                     //dann aber gleich den letzten Buchstaben <CR> anhängen, ist sonst manchmal nicht so
       // Each piece that ends in "\n" is a complete line. If the buffer ends with <CR>, the last
       // piece is empty. A piece without "\n" is an unfinished line.
-      s2 = s.Split('\r');                  //Zeilenweises Zerlegen des Strings
+      s2 = s_empfangen.Split('\r');                  //Zeilenweises Zerlegen des Strings
 
-      // s is cleared here and refilled only in the else branch at the end of the loop. After this
+      // s_empfangen is cleared here and refilled only in the else branch at the end of the loop. After this
       // call it therefore holds at most the last unfinished piece, never the lines already
       // decoded.
-      s = "";                          //Empfangsstring wird begrenzt
+      s_empfangen = "";                          //Empfangsstring wird begrenzt
 
       // Pieces are handled in arrival order. If several replies to the same key come in one chunk,
       // the last one stays on screen.
       for(i=0;i<s2.Length;i++)                      //alle vollständigen Strings werden durchsucht
       {
         // Only complete lines are decoded. Other pieces go to the else branch and are carried over
-        // in s. An empty trailing piece also lands there and simply leaves s empty.
+        // in s_empfangen. An empty trailing piece also lands there and simply leaves it empty.
         if(s2[i].EndsWith("\n"))  //ein String ist im Empfang komplett wenn er mit <LF> endet
         {
         // The comparison is exact and includes the trailing <LF>. The error line only increments
@@ -646,7 +646,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
         }	
         }
         else
-          s = s2[i];
+          s_empfangen = s2[i];
       }
     }
   }

@@ -7,11 +7,11 @@ namespace Bedienprogramm_Labornetzgeräte_V4x {
 
     public partial class Form2 : Form {
         /// <summary>
-        /// s and s_senden start as null, not as text. Reading Length or calling a string method on
+        /// s_empfangen and s_senden start as null, not as text. Reading Length or calling a string method on
         /// either throws NullReferenceException until something assigns it. Concatenation with +
         /// accepts null.
         /// </summary>
-        string s;
+        string s_empfangen;
         string s_senden;
 
         /// <summary>

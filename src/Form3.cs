@@ -16,7 +16,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
     /// </summary>
     public class Form3 : Form
     {
-        string s;
+        string s_empfangen;
         string s_senden;
         string grund_fehler_kurve_einlesen;
         string s_kurve_lesen;
@@ -39,7 +39,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
         private void Form3_Load(object sender, EventArgs e)
         {
             s_senden = "";
-            s = "";
+            s_empfangen = "";
             s_kurve_lesen = "";
             grund_fehler_kurve_einlesen = "";
             textbox_schreiben = false;
@@ -251,7 +251,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
                 string text;
                 
                 // The character after "Kurve " is the curve number.
-                string s = textBox_ausgabe.Lines[0].Substring(6, 1);
+                string kanal = textBox_ausgabe.Lines[0].Substring(6, 1);
                 
                 text = textBox_ausgabe.Lines[2].Replace("\t", "");
                 text = text.Replace("Zeit", "");
@@ -264,7 +264,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
                 if (text.Contains("su"))
                     text = text.Remove(text.IndexOf("a"));
 
-                textBox_eingabe.Text = "k" + s + "wpoff\r\nk" + text + s;
+                textBox_eingabe.Text = "k" + kanal + "wpoff\r\nk" + text + kanal;
 
                 text = "";
                 // The loop stops before the last line. A line with no tab, such as a blank one, is
@@ -276,7 +276,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
                     text = text + textBox_ausgabe.Lines[index].Remove(0, 1 + textBox_ausgabe.Lines[index].IndexOf("\t")).Replace("\t", "\r\n") + "\r\n";
                 }
 
-                textBox_eingabe.Text += text + "e\r\nk" + s + "wpon\r\n";
+                textBox_eingabe.Text += text + "e\r\nk" + kanal + "wpon\r\n";
             }
             catch
             {
@@ -356,17 +356,17 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
         /// </summary>
         private void button_kurvenkopf_eingabe_Click(object sender, EventArgs e)
         {
-            string s;
+            string kanal;
 
             if (checkBox_u.Checked == false && checkBox_id.Checked == false && checkBox_t.Checked == false && checkBox_su.Checked == false)
                 MessageBox.Show("Bitte u, id, t oder su auswählen.", "Fehler bei Kurveneingabe", MessageBoxButtons.OK, MessageBoxIcon.Error);
             else
             {
-                s = "1";
-                if (radioButton_kopf_k2.Checked == true) s = "2";
-                if (radioButton_kopf_k3.Checked == true) s = "3";
+                kanal = "1";
+                if (radioButton_kopf_k2.Checked == true) kanal = "2";
+                if (radioButton_kopf_k3.Checked == true) kanal = "3";
 
-                textBox_eingabe.Text = "k" + s  + "wpoff\r\nk";
+                textBox_eingabe.Text = "k" + kanal  + "wpoff\r\nk";
 
                 if (checkBox_u.Checked == true ) textBox_eingabe.Text += "u";
 
@@ -376,7 +376,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
 
                 if (checkBox_su.Checked == true) textBox_eingabe.Text += "su";
 
-                textBox_eingabe.Text += s + "\r\n\r\ne\r\nk" + s + "wpon\r\n";
+                textBox_eingabe.Text += kanal + "\r\n\r\ne\r\nk" + kanal + "wpon\r\n";
             }
         }
 
@@ -385,17 +385,17 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
         /// </summary>
         private void button_kurvenkopf_ausgabe_Click(object sender, EventArgs e)
         {
-            string s;
+            string kanal;
 
             if (checkBox_u.Checked == false && checkBox_id.Checked == false && checkBox_t.Checked == false && checkBox_su.Checked == false)
                 MessageBox.Show("Bitte u, id, t oder su auswählen.", "Fehler bei Kurveneingabe", MessageBoxButtons.OK, MessageBoxIcon.Error);
             else
             {
-                s = "1";
-                if (radioButton_kopf_k2.Checked == true) s = "2";
-                if (radioButton_kopf_k3.Checked == true) s = "3";
+                kanal = "1";
+                if (radioButton_kopf_k2.Checked == true) kanal = "2";
+                if (radioButton_kopf_k3.Checked == true) kanal = "3";
 
-                textBox_ausgabe.Text = "Kurve " + s + "\r\n\r\n";
+                textBox_ausgabe.Text = "Kurve " + kanal + "\r\n\r\n";
 
                 if (checkBox_u.Checked == true) textBox_ausgabe.Text += "\tu";
 
@@ -417,7 +417,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
 
         /// <summary>
         /// Reply lines end in "\n" and are separated by "\r". Only complete pieces are evaluated;
-        /// an unterminated last piece is carried over in s to the next read.
+        /// an unterminated last piece is carried over in s_empfangen to the next read.
         /// </summary>
         private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
@@ -435,14 +435,14 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
             int index;
             string[] s1 = new string[100000];
 
-            s += serialPort1.ReadExisting();
+            s_empfangen += serialPort1.ReadExisting();
 
-            if (s.EndsWith("\n") == true)
-                s += "\r";
+            if (s_empfangen.EndsWith("\n") == true)
+                s_empfangen += "\r";
 
-            s1 = s.Split('\r');
+            s1 = s_empfangen.Split('\r');
 
-            s = "";
+            s_empfangen = "";
 
             for (index = 0; index < s1.Length; index++)
             {
@@ -517,7 +517,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
                     }
                 }
                 else
-                    s = s1[index]; 
+                    s_empfangen = s1[index]; 
             }
         }
 
