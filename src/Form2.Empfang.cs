@@ -27,8 +27,8 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
         return;
       int i,j,k,l;
       double empfangswert;
-      string[] s2 = new  string[100000];
-      char[] c_array = new char[1000];
+      string[] zeilen;
+      char[] c_array;
       
       // The new chunk is appended to whatever fragment the previous call left in s_empfangen, so a reply
       // split across two DataReceived events becomes whole again.
@@ -40,7 +40,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
         s_empfangen += "\r";                     //dann aber gleich den letzten Buchstaben <CR> anhängen, ist sonst manchmal nicht so
       // Each piece that ends in "\n" is a complete line. If the buffer ends with <CR>, the last
       // piece is empty. A piece without "\n" is an unfinished line.
-      s2 = s_empfangen.Split('\r');                  //Zeilenweises Zerlegen des Strings
+      zeilen = s_empfangen.Split('\r');                  //Zeilenweises Zerlegen des Strings
 
       // s_empfangen is cleared here and refilled only in the else branch at the end of the loop. After this
       // call it therefore holds at most the last unfinished piece, never the lines already
@@ -49,21 +49,21 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
 
       // Pieces are handled in arrival order. If several replies to the same key come in one chunk,
       // the last one stays on screen.
-      for(i=0;i<s2.Length;i++)                      //alle vollständigen Strings werden durchsucht
+      for(i=0;i<zeilen.Length;i++)                      //alle vollständigen Strings werden durchsucht
       {
         // Only complete lines are decoded. Other pieces go to the else branch and are carried over
         // in s_empfangen. An empty trailing piece also lands there and simply leaves it empty.
-        if(s2[i].EndsWith("\n"))  //ein String ist im Empfang komplett wenn er mit <LF> endet
+        if(zeilen[i].EndsWith("\n"))  //ein String ist im Empfang komplett wenn er mit <LF> endet
         {
         // The comparison is exact and includes the trailing <LF>. The error line only increments
         // the counter and sets no control.
-        if(s2[i] == "Befehl unbekannt\n")      //Fehlerstring gefunden
+        if(zeilen[i] == "Befehl unbekannt\n")      //Fehlerstring gefunden
           fehler_kommunikation++;
         else
         {        
           // j is the position of the first "=". Keys contain no "=", so the value starts right
           // after it.
-          j = s2[i].IndexOf("=",0);             //Parsen des Strings: "=" suchen
+          j = zeilen[i].IndexOf("=",0);             //Parsen des Strings: "=" suchen
           // Offset by two so that Substring(k-1, Length-k) below starts one character after "="
           // and drops the trailing <LF>. Example: "ui=12345\n" has Length 9 and j = 2, so k = 4
           // and Substring(3, 5) gives "12345".
@@ -72,7 +72,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
           {
             // The value text, without the key, "=" and <LF>, becomes a char array that the loop
             // reads left to right.
-            c_array = s2[i].Substring(k-1,s2[i].Length-k).ToCharArray();  
+            c_array = zeilen[i].Substring(k-1,zeilen[i].Length-k).ToCharArray();  
                    //c_array enthält die Ziffernfolge als Char Array
             empfangswert = 0.0;
 
@@ -106,14 +106,14 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
             
             //Befehlscodierung der Rückmeldung:
             //Daten
-            if(s2[i].StartsWith("ui="))          { numericEdit_ui.Value = empfangswert/1000; meter_ui.Value = empfangswert/1000; }
-            else if(s2[i].StartsWith("ii="))    { numericEdit_ii.Value = empfangswert/GlobalRef.teiler_id; meter_ii.Value = empfangswert/GlobalRef.teiler_id; }
-            else if(s2[i].StartsWith("pi="))    { numericEdit_pi.Value = empfangswert/GlobalRef.teiler_pist; meter_pi.Value = empfangswert/GlobalRef.teiler_pist; }
-            else if(s2[i].StartsWith("umess=")) { numericEdit_umess.Value = empfangswert/1000; meter_umess.Value = empfangswert/1000; }
-            else if(s2[i].StartsWith("uig="))    numericEdit_uig.Value = empfangswert/10000;
-            else if(s2[i].StartsWith("iig="))    numericEdit_iig.Value = empfangswert/10000;
+            if(zeilen[i].StartsWith("ui="))          { numericEdit_ui.Value = empfangswert/1000; meter_ui.Value = empfangswert/1000; }
+            else if(zeilen[i].StartsWith("ii="))    { numericEdit_ii.Value = empfangswert/GlobalRef.teiler_id; meter_ii.Value = empfangswert/GlobalRef.teiler_id; }
+            else if(zeilen[i].StartsWith("pi="))    { numericEdit_pi.Value = empfangswert/GlobalRef.teiler_pist; meter_pi.Value = empfangswert/GlobalRef.teiler_pist; }
+            else if(zeilen[i].StartsWith("umess=")) { numericEdit_umess.Value = empfangswert/1000; meter_umess.Value = empfangswert/1000; }
+            else if(zeilen[i].StartsWith("uig="))    numericEdit_uig.Value = empfangswert/10000;
+            else if(zeilen[i].StartsWith("iig="))    numericEdit_iig.Value = empfangswert/10000;
             //Setwerte
-            else if(s2[i].StartsWith("u="))      { numericEdit_u.ValueChanged -= new System.EventHandler(numericEdit_u_ValueChanged);     
+            else if(zeilen[i].StartsWith("u="))      { numericEdit_u.ValueChanged -= new System.EventHandler(numericEdit_u_ValueChanged);     
                                                  // The ValueChanged handler is detached during the
                                                  // update, so showing the device's reply does not run
                                                  // the operator's change handler. A freshly created
@@ -133,11 +133,11 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
                                                  // are set. If this line is skipped, operator edits
                                                  // on this control stop reaching their handler.
                                                  numericEdit_u.ValueChanged += new System.EventHandler(numericEdit_u_ValueChanged); }
-            else if(s2[i].StartsWith("um="))     { numericEdit_um.ValueChanged -= new System.EventHandler(numericEdit_um_ValueChanged);     
+            else if(zeilen[i].StartsWith("um="))     { numericEdit_um.ValueChanged -= new System.EventHandler(numericEdit_um_ValueChanged);     
                                                  numericEdit_um.Value = empfangswert/1000;
                                                  slide_um.Value = empfangswert/1000;
                                                  numericEdit_um.ValueChanged += new System.EventHandler(numericEdit_um_ValueChanged); }
-            else if(s2[i].StartsWith("id="))     { numericEdit_id.ValueChanged -= new System.EventHandler(numericEdit_id_ValueChanged);     
+            else if(zeilen[i].StartsWith("id="))     { numericEdit_id.ValueChanged -= new System.EventHandler(numericEdit_id_ValueChanged);     
                                                  // Current values are divided by GlobalRef.teiler_id,
                                                  // the same divisor used for the measured current
                                                  // "ii=". Both must use the same scale for the
@@ -145,11 +145,11 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
                                                  numericEdit_id.Value = empfangswert/GlobalRef.teiler_id;
                                                  slide_id.Value = empfangswert/GlobalRef.teiler_id;
                                                  numericEdit_id.ValueChanged += new System.EventHandler(numericEdit_id_ValueChanged); }
-            else if(s2[i].StartsWith("is="))     { numericEdit_is.ValueChanged -= new System.EventHandler(numericEdit_is_ValueChanged);     
+            else if(zeilen[i].StartsWith("is="))     { numericEdit_is.ValueChanged -= new System.EventHandler(numericEdit_is_ValueChanged);     
                                                  numericEdit_is.Value = empfangswert/GlobalRef.teiler_id;
                                                  slide_is.Value = empfangswert/GlobalRef.teiler_id;
                                                  numericEdit_is.ValueChanged += new System.EventHandler(numericEdit_is_ValueChanged); }
-            else if(s2[i].StartsWith("p="))      { numericEdit_p.ValueChanged -= new System.EventHandler(numericEdit_p_ValueChanged);     
+            else if(zeilen[i].StartsWith("p="))      { numericEdit_p.ValueChanged -= new System.EventHandler(numericEdit_p_ValueChanged);     
                                                  // Power setpoints use GlobalRef.teiler_p. The
                                                  // measured power "pi=" uses GlobalRef.teiler_pist
                                                  // instead.
@@ -157,7 +157,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
                                                  slide_p.Value = empfangswert/GlobalRef.teiler_p;
                                                  numericEdit_p.ValueChanged += new System.EventHandler(numericEdit_p_ValueChanged); }
             //Schutzabschaltungen
-            else if (s2[i].StartsWith("saf="))                                              
+            else if (zeilen[i].StartsWith("saf="))                                              
             {                                         
             
             	/* bit0 uaf
@@ -180,22 +180,22 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
               if((l&0x20) != 0)  checkBox_paf.Checked = true; else checkBox_paf.Checked = false;
             }            
             //Rückmeldeparameter
-            else if (s2[i].StartsWith("ulin=")) {
+            else if (zeilen[i].StartsWith("ulin=")) {
               numericEdit_ulin.ValueChanged -= new System.EventHandler(numericEdit_ulin_ValueChanged);
               numericEdit_ulin.Value = empfangswert/1000;
               numericEdit_ulin.ValueChanged += new System.EventHandler(numericEdit_ulin_ValueChanged);
             }
-            else if (s2[i].StartsWith("uvg=")) {
+            else if (zeilen[i].StartsWith("uvg=")) {
               numericEdit_uvg.ValueChanged -= new System.EventHandler(numericEdit_uvg_ValueChanged);
               numericEdit_uvg.Value = empfangswert/1000;
               numericEdit_uvg.ValueChanged += new System.EventHandler(numericEdit_uvg_ValueChanged);
             }
-            else if (s2[i].StartsWith("fu=")) {
+            else if (zeilen[i].StartsWith("fu=")) {
               numericEdit_fu.ValueChanged -= new System.EventHandler(numericEdit_fu_ValueChanged);
               numericEdit_fu.Value = empfangswert;
               numericEdit_fu.ValueChanged += new System.EventHandler(numericEdit_fu_ValueChanged);
             }
-            else if (s2[i].StartsWith("sen=")) {
+            else if (zeilen[i].StartsWith("sen=")) {
               // Bit 0 is sense on/off and bit 1 is the sense filter. Setting one radio button of a
               // pair is enough to uncheck the other.
               if((l&1) == 0)  radioButton_sense_off.Checked = true;
@@ -204,59 +204,59 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
 	          if((l&2) == 0)  radioButton_filter_sense_off.Checked = true;
               else   radioButton_filter_sense_on.Checked = true;
             }
-            else if (s2[i].StartsWith("fsen=")) {
+            else if (zeilen[i].StartsWith("fsen=")) {
               numericEdit_fsen.ValueChanged -= new System.EventHandler(numericEdit_fsen_ValueChanged);
               numericEdit_fsen.Value = empfangswert;
               numericEdit_fsen.ValueChanged += new System.EventHandler(numericEdit_fsen_ValueChanged);
             }
-            else if (s2[i].StartsWith("usen=")) {
+            else if (zeilen[i].StartsWith("usen=")) {
               numericEdit_usen.ValueChanged -= new System.EventHandler(numericEdit_usen_ValueChanged);
               // The value is in tenths, so 125 is shown as 12.5.
               numericEdit_usen.Value = empfangswert/10;
               numericEdit_usen.ValueChanged += new System.EventHandler(numericEdit_usen_ValueChanged);
             }
-            else if (s2[i].StartsWith("pf=aktiv"))     radioButton_pf_on.Checked = true;
-            else if (s2[i].StartsWith("pf=deaktiv"))   radioButton_pf_off.Checked = true;
-            else if (s2[i].StartsWith("pn=")) {
+            else if (zeilen[i].StartsWith("pf=aktiv"))     radioButton_pf_on.Checked = true;
+            else if (zeilen[i].StartsWith("pf=deaktiv"))   radioButton_pf_off.Checked = true;
+            else if (zeilen[i].StartsWith("pn=")) {
               // Bit 0 (auto) takes precedence over bit 1 (on). If l is 3, auto is selected. Off is
               // shown only when both bits are clear. un= and idn= below use the same order.
               if((l&1) != 0)  radioButton_pn_auto.Checked = true;
               else if((l&2) != 0)  radioButton_pn_on.Checked = true;
               else radioButton_pn_off.Checked = true;
             }
-            else if (s2[i].StartsWith("un=")) {
+            else if (zeilen[i].StartsWith("un=")) {
               if((l&1) != 0)  radioButton_un_auto.Checked = true;
               else if((l&2) != 0)  radioButton_un_on.Checked = true;
               else  radioButton_un_off.Checked = true;
             }
-            else if (s2[i].StartsWith("idn=")) {
+            else if (zeilen[i].StartsWith("idn=")) {
               if((l&1) != 0)  radioButton_idn_auto.Checked = true;
               else if((l&2) != 0)  radioButton_idn_on.Checked = true;
               else  radioButton_idn_off.Checked = true;
             }
-            else if (s2[i].StartsWith("ug=")) {
+            else if (zeilen[i].StartsWith("ug=")) {
               numericEdit_ug.ValueChanged -= new System.EventHandler(numericEdit_ug_ValueChanged);
               // The value is in ten-thousandths, so 12345 is shown as 1.2345. The same applies to
               // uig, iig and idg.
               numericEdit_ug.Value = empfangswert/10000;
               numericEdit_ug.ValueChanged += new System.EventHandler(numericEdit_ug_ValueChanged);
             }
-            else if (s2[i].StartsWith("idg=")) {
+            else if (zeilen[i].StartsWith("idg=")) {
               numericEdit_idg.ValueChanged -= new System.EventHandler(numericEdit_idg_ValueChanged);
               numericEdit_idg.Value = empfangswert/10000;
               numericEdit_idg.ValueChanged += new System.EventHandler(numericEdit_idg_ValueChanged);
             }
-            else if (s2[i].StartsWith("muig=")) {
+            else if (zeilen[i].StartsWith("muig=")) {
               numericEdit_muig.ValueChanged -= new System.EventHandler(numericEdit_muig_ValueChanged);
               numericEdit_muig.Value = empfangswert;
               numericEdit_muig.ValueChanged += new System.EventHandler(numericEdit_muig_ValueChanged);
             }
-            else if (s2[i].StartsWith("miig=")) {
+            else if (zeilen[i].StartsWith("miig=")) {
               numericEdit_miig.ValueChanged -= new System.EventHandler(numericEdit_miig_ValueChanged);
               numericEdit_miig.Value = empfangswert;
               numericEdit_miig.ValueChanged += new System.EventHandler(numericEdit_miig_ValueChanged);
             }
-            else if (s2[i].StartsWith("islg=")) {     
+            else if (zeilen[i].StartsWith("islg=")) {     
 	          // The same "islg=" reply goes to one of two controls, depending on
 	          // GlobalRef.islg_filg_vorhanden. With the flag set, the value is scaled like a
 	          // current. Otherwise the raw count is shown in numericEdit_islg_z.
@@ -273,18 +273,18 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
 				numericEdit_islg_z.ValueChanged += new System.EventHandler(numericEdit_islg_z_ValueChanged);
              }
             }
-            else if (s2[i].StartsWith("filg=")) {
+            else if (zeilen[i].StartsWith("filg=")) {
               numericEdit_filg.ValueChanged -= new System.EventHandler(numericEdit_filg_ValueChanged);
               numericEdit_filg.Value = empfangswert;
               numericEdit_filg.ValueChanged += new System.EventHandler(numericEdit_filg_ValueChanged);
             }
-            else if (s2[i].StartsWith("islgm=")) {
+            else if (zeilen[i].StartsWith("islgm=")) {
               numericEdit_islgm.ValueChanged -= new System.EventHandler(numericEdit_islgm_ValueChanged);
               numericEdit_islgm.Value = empfangswert/10;
               numericEdit_islgm.ValueChanged += new System.EventHandler(numericEdit_islgm_ValueChanged);
             }
-            else if (s2[i].StartsWith("iilg="))     numericEdit_iilg.Value = empfangswert/10;
-            else if (s2[i].StartsWith("m1=")) {
+            else if (zeilen[i].StartsWith("iilg="))     numericEdit_iilg.Value = empfangswert/10;
+            else if (zeilen[i].StartsWith("m1=")) {
               // Status word: each bit drives its own LED, in both directions. Bit 5 (32) is not
               // read here. Bit 10 (1024) selects a shutdown radio button instead of an LED.
               if((l&1) != 0)        led_u.Value = true; else led_u.Value = false;
@@ -308,7 +308,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
             	if((l&2048) != 0)  radioButton_sense_on.Checked = true; else radioButton_sense_off.Checked = true;
               }
             }
-            else if (s2[i].StartsWith("km=")) {
+            else if (zeilen[i].StartsWith("km=")) {
               // Bits 0-1 (mask 3) hold a mode number from 0 to 3. Index 0 is lit for any nonzero
               // mode.
               if((l&3) != 0)        ledArray_aktion1[0].Value = true; else ledArray_aktion1[0].Value = false;
@@ -342,94 +342,94 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
               if(((l&(1024)) == 0)  && ((l&(112)) != 0))        ledArray_aktion5[0].Value = true; else ledArray_aktion5[0].Value = false;
               if(((l&(1024)) == 1024) && ((l&(112)) != 0))      ledArray_aktion5[1].Value = true; else ledArray_aktion5[1].Value = false;
             }
-            else if (s2[i].StartsWith("k1f=")) {
+            else if (zeilen[i].StartsWith("k1f=")) {
               numericEdit_k1f.ValueChanged -= new System.EventHandler(numericEdit_k1f_ValueChanged);
               numericEdit_k1f.Value = empfangswert;
               numericEdit_k1f.ValueChanged += new System.EventHandler(numericEdit_k1f_ValueChanged);
             }
-            else if (s2[i].StartsWith("k1l=")) {
+            else if (zeilen[i].StartsWith("k1l=")) {
               numericEdit_k1l.ValueChanged -= new System.EventHandler(numericEdit_k1l_ValueChanged);
               numericEdit_k1l.Value = empfangswert;
               numericEdit_k1l.ValueChanged += new System.EventHandler(numericEdit_k1l_ValueChanged);
             }
-            else if (s2[i].StartsWith("k2f=")) {
+            else if (zeilen[i].StartsWith("k2f=")) {
               numericEdit_k2f.ValueChanged -= new System.EventHandler(numericEdit_k2f_ValueChanged);
               numericEdit_k2f.Value = empfangswert;
               numericEdit_k2f.ValueChanged += new System.EventHandler(numericEdit_k2f_ValueChanged);
             }
-            else if (s2[i].StartsWith("k2l=")) {
+            else if (zeilen[i].StartsWith("k2l=")) {
               numericEdit_k2l.ValueChanged -= new System.EventHandler(numericEdit_k2l_ValueChanged);
               numericEdit_k2l.Value = empfangswert;
               numericEdit_k2l.ValueChanged += new System.EventHandler(numericEdit_k2l_ValueChanged);
             }
-            else if (s2[i].StartsWith("k3f=")) {
+            else if (zeilen[i].StartsWith("k3f=")) {
               numericEdit_k3f.ValueChanged -= new System.EventHandler(numericEdit_k3f_ValueChanged);
               numericEdit_k3f.Value = empfangswert;
               numericEdit_k3f.ValueChanged += new System.EventHandler(numericEdit_k3f_ValueChanged);
             }
-            else if (s2[i].StartsWith("k3l=")) {
+            else if (zeilen[i].StartsWith("k3l=")) {
               numericEdit_k3l.ValueChanged -= new System.EventHandler(numericEdit_k3l_ValueChanged);
               numericEdit_k3l.Value = empfangswert;
               numericEdit_k3l.ValueChanged += new System.EventHandler(numericEdit_k3l_ValueChanged);
             }
-            else if (s2[i].StartsWith("tu=")) {
+            else if (zeilen[i].StartsWith("tu=")) {
               numericEdit_tu.ValueChanged -= new System.EventHandler(numericEdit_tu_ValueChanged);
               // Trigger voltage is in thousandths, like the voltage setpoints.
               numericEdit_tu.Value = empfangswert/1000;
               numericEdit_tu.ValueChanged += new System.EventHandler(numericEdit_tu_ValueChanged);
             }
-            else if (s2[i].StartsWith("tid=")) {
+            else if (zeilen[i].StartsWith("tid=")) {
               numericEdit_tid.ValueChanged -= new System.EventHandler(numericEdit_tid_ValueChanged);
               // Trigger current uses GlobalRef.teiler_id, like the other current values.
               numericEdit_tid.Value = empfangswert/GlobalRef.teiler_id;
               numericEdit_tid.ValueChanged += new System.EventHandler(numericEdit_tid_ValueChanged);
             }
-            else if (s2[i].StartsWith("kw=")) {
+            else if (zeilen[i].StartsWith("kw=")) {
               numericEdit_kw.ValueChanged -= new System.EventHandler(numericEdit_kw_ValueChanged);
               numericEdit_kw.Value = empfangswert;
               numericEdit_kw.ValueChanged += new System.EventHandler(numericEdit_kw_ValueChanged);
             }
-            else if (s2[i].StartsWith("tsuzw=")) {
+            else if (zeilen[i].StartsWith("tsuzw=")) {
               numericEdit_tsuzw.ValueChanged -= new System.EventHandler(numericEdit_tsuzw_ValueChanged);
               numericEdit_tsuzw.Value = empfangswert;
               numericEdit_tsuzw.ValueChanged += new System.EventHandler(numericEdit_tsuzw_ValueChanged);
             }
-            else if (s2[i].StartsWith("tsuza=")) {
+            else if (zeilen[i].StartsWith("tsuza=")) {
               numericEdit_tsuza.ValueChanged -= new System.EventHandler(numericEdit_tsuza_ValueChanged);
               numericEdit_tsuza.Value = empfangswert;
               numericEdit_tsuza.ValueChanged += new System.EventHandler(numericEdit_tsuza_ValueChanged);
             }
-            else if (s2[i].StartsWith("tsup=")) {
+            else if (zeilen[i].StartsWith("tsup=")) {
               numericEdit_tsup.ValueChanged -= new System.EventHandler(numericEdit_tsup_ValueChanged);
               numericEdit_tsup.Value = empfangswert;
               numericEdit_tsup.ValueChanged += new System.EventHandler(numericEdit_tsup_ValueChanged);
             }
-            else if (s2[i].StartsWith("tsua=")) {
+            else if (zeilen[i].StartsWith("tsua=")) {
               numericEdit_tsua.ValueChanged -= new System.EventHandler(numericEdit_tsua_ValueChanged);
               numericEdit_tsua.Value = empfangswert/1000;
               numericEdit_tsua.ValueChanged += new System.EventHandler(numericEdit_tsua_ValueChanged);
             }
-            else if (s2[i].StartsWith("tsuv=")) {
+            else if (zeilen[i].StartsWith("tsuv=")) {
               numericEdit_tsuv.ValueChanged -= new System.EventHandler(numericEdit_tsuv_ValueChanged);
               numericEdit_tsuv.Value = empfangswert;
               numericEdit_tsuv.ValueChanged += new System.EventHandler(numericEdit_tsuv_ValueChanged);
             }
-            else if (s2[i].StartsWith("tzma=")) {
+            else if (zeilen[i].StartsWith("tzma=")) {
               numericEdit_tzma.ValueChanged -= new System.EventHandler(numericEdit_tzma_ValueChanged);
               numericEdit_tzma.Value = empfangswert;
               numericEdit_tzma.ValueChanged += new System.EventHandler(numericEdit_tzma_ValueChanged);
             }
-            else if (s2[i].StartsWith("tzme=")) {
+            else if (zeilen[i].StartsWith("tzme=")) {
               numericEdit_tzme.ValueChanged -= new System.EventHandler(numericEdit_tzme_ValueChanged);
               numericEdit_tzme.Value = empfangswert;
               numericEdit_tzme.ValueChanged += new System.EventHandler(numericEdit_tzme_ValueChanged);
             }
-            else if (s2[i].StartsWith("tabz=")) {
+            else if (zeilen[i].StartsWith("tabz=")) {
               numericEdit_tabz.ValueChanged -= new System.EventHandler(numericEdit_tabz_ValueChanged);
               numericEdit_tabz.Value = empfangswert;
               numericEdit_tabz.ValueChanged += new System.EventHandler(numericEdit_tabz_ValueChanged);
             }
-            else if (s2[i].StartsWith("swd=")) {
+            else if (zeilen[i].StartsWith("swd=")) {
               // Bits 0-1 drive sweep1 and bits 2-6 drive sweep2, one LED per bit.
               if((l&1) != 0)       ledArray_sweep1[0].Value = true; else ledArray_sweep1[0].Value = false;
               if((l&2) != 0)       ledArray_sweep1[1].Value = true; else ledArray_sweep1[1].Value = false;
@@ -443,63 +443,63 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
               if(((l&128) == 0) && (l != 0))       ledArray_sweep3[0].Value = true; else ledArray_sweep3[0].Value = false;
               if((l&128) != 0)       ledArray_sweep3[1].Value = true; else ledArray_sweep3[1].Value = false;
             }
-            else if (s2[i].StartsWith("swa=")) {
+            else if (zeilen[i].StartsWith("swa=")) {
               numericEdit_swa.ValueChanged -= new System.EventHandler(numericEdit_swa_ValueChanged);
               // Sweep amplitude is in thousandths. The other sweep values are shown unscaled.
               numericEdit_swa.Value = empfangswert/1000;
               numericEdit_swa.ValueChanged += new System.EventHandler(numericEdit_swa_ValueChanged);
             }
-            else if (s2[i].StartsWith("sww=")) {
+            else if (zeilen[i].StartsWith("sww=")) {
               numericEdit_sww.ValueChanged -= new System.EventHandler(numericEdit_sww_ValueChanged);
               numericEdit_sww.Value = empfangswert;
               numericEdit_sww.ValueChanged += new System.EventHandler(numericEdit_sww_ValueChanged);
             }
-            else if (s2[i].StartsWith("swfa=")) {
+            else if (zeilen[i].StartsWith("swfa=")) {
               numericEdit_swfa.ValueChanged -= new System.EventHandler(numericEdit_swfa_ValueChanged);
               numericEdit_swfa.Value = empfangswert;
               numericEdit_swfa.ValueChanged += new System.EventHandler(numericEdit_swfa_ValueChanged);
             }
-            else if (s2[i].StartsWith("swfe=")) {
+            else if (zeilen[i].StartsWith("swfe=")) {
               numericEdit_swfe.ValueChanged -= new System.EventHandler(numericEdit_swfe_ValueChanged);
               numericEdit_swfe.Value = empfangswert;
               numericEdit_swfe.ValueChanged += new System.EventHandler(numericEdit_swfe_ValueChanged);
             }
-            else if (s2[i].StartsWith("swpa=")) {
+            else if (zeilen[i].StartsWith("swpa=")) {
               numericEdit_swpa.ValueChanged -= new System.EventHandler(numericEdit_swpa_ValueChanged);
               numericEdit_swpa.Value = empfangswert;
               numericEdit_swpa.ValueChanged += new System.EventHandler(numericEdit_swpa_ValueChanged);
             }
-            else if (s2[i].StartsWith("swpe=")) {
+            else if (zeilen[i].StartsWith("swpe=")) {
               numericEdit_swpe.ValueChanged -= new System.EventHandler(numericEdit_swpe_ValueChanged);
               numericEdit_swpe.Value = empfangswert;
               numericEdit_swpe.ValueChanged += new System.EventHandler(numericEdit_swpe_ValueChanged);
             }
-            else if (s2[i].StartsWith("swpg=")) {
+            else if (zeilen[i].StartsWith("swpg=")) {
               numericEdit_swpg.ValueChanged -= new System.EventHandler(numericEdit_swpg_ValueChanged);
               numericEdit_swpg.Value = empfangswert;
               numericEdit_swpg.ValueChanged += new System.EventHandler(numericEdit_swpg_ValueChanged);
             }
-            else if (s2[i].StartsWith("t1zw=")) {
+            else if (zeilen[i].StartsWith("t1zw=")) {
               numericEdit_t1zw.ValueChanged -= new System.EventHandler(numericEdit_t1zw_ValueChanged);
               numericEdit_t1zw.Value = empfangswert;
               numericEdit_t1zw.ValueChanged += new System.EventHandler(numericEdit_t1zw_ValueChanged);
             }
-            else if (s2[i].StartsWith("t1za=")) {
+            else if (zeilen[i].StartsWith("t1za=")) {
               numericEdit_t1za.ValueChanged -= new System.EventHandler(numericEdit_t1za_ValueChanged);
               numericEdit_t1za.Value = empfangswert;
               numericEdit_t1za.ValueChanged += new System.EventHandler(numericEdit_t1za_ValueChanged);
             }
-            else if (s2[i].StartsWith("t2zw=")) {
+            else if (zeilen[i].StartsWith("t2zw=")) {
               numericEdit_t2zw.ValueChanged -= new System.EventHandler(numericEdit_t2zw_ValueChanged);
               numericEdit_t2zw.Value = empfangswert;
               numericEdit_t2zw.ValueChanged += new System.EventHandler(numericEdit_t2zw_ValueChanged);
             }
-            else if (s2[i].StartsWith("t2za=")) {
+            else if (zeilen[i].StartsWith("t2za=")) {
               numericEdit_t2za.ValueChanged -= new System.EventHandler(numericEdit_t2za_ValueChanged);
               numericEdit_t2za.Value = empfangswert;
               numericEdit_t2za.ValueChanged += new System.EventHandler(numericEdit_t2za_ValueChanged);
             }
-            else if (s2[i].StartsWith("to=")) {
+            else if (zeilen[i].StartsWith("to=")) {
               // Bit 0 and bit 1 each select one radio button of their own pair.
               if((l&1) == 0)       radioButton_ta1_0.Checked = true;
               else        radioButton_ta1_1.Checked = true;
@@ -507,7 +507,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
               if((l&2) == 0)       radioButton_ta2_0.Checked = true;
               else        radioButton_ta2_1.Checked = true;
             }
-            else if (s2[i].StartsWith("tl=")) {
+            else if (zeilen[i].StartsWith("tl=")) {
               // Level bits: bit 0 is the external trigger, and bits 1 and 2 are ta1 and ta2. A
               // clear bit selects low.
               if((l&1) == 0)       radioButton_exttrig2_low.Checked = true;
@@ -519,18 +519,18 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
               if((l&4) == 0)       radioButton_ta2_low.Checked = true;
               else        radioButton_ta2_high.Checked = true;
             }
-            else if (s2[i].StartsWith("trig1sw=")) {
+            else if (zeilen[i].StartsWith("trig1sw=")) {
               numericEdit_trig1sw.ValueChanged -= new System.EventHandler(numericEdit_trig1sw_ValueChanged);
               // Trigger thresholds are in thousandths, so 2500 is shown as 2.5.
               numericEdit_trig1sw.Value = empfangswert / 1000;
               numericEdit_trig1sw.ValueChanged += new System.EventHandler(numericEdit_trig1sw_ValueChanged);
             }
-            else if (s2[i].StartsWith("trig2sw=")) {
+            else if (zeilen[i].StartsWith("trig2sw=")) {
               numericEdit_trig2sw.ValueChanged -= new System.EventHandler(numericEdit_trig2sw_ValueChanged);
               numericEdit_trig2sw.Value = empfangswert / 1000;
               numericEdit_trig2sw.ValueChanged += new System.EventHandler(numericEdit_trig2sw_ValueChanged);
             }
-            else if (s2[i].StartsWith("trig=")) {
+            else if (zeilen[i].StartsWith("trig=")) {
               // Bit 0 is the external trigger, and bits 1 and 2 are triggers 1 and 2. A set bit
               // selects on.
               if((l&1) != 0)       radioButton_exttrig2_on.Checked = true;
@@ -542,7 +542,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
               if((l&4) != 0)       radioButton_trig2_on.Checked = true;
               else        radioButton_trig2_off.Checked = true;
             }
-            else if (s2[i].StartsWith("exttrig=")) {
+            else if (zeilen[i].StartsWith("exttrig=")) {
               // The "exttrig=", "trig1=" and "trig2=" words share one bit layout. Bits 0-1 are a
               // mode number from 1 to 3, and mode 0 lights none of these LEDs.
               if(((l&3) == 1))     ledArray_exttrig2_modus1[0].Value = true; else ledArray_exttrig2_modus1[0].Value = false;
@@ -581,7 +581,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
               if(((l&(4096)) == 4096) && ((l&(448)) != 0))  ledArray_exttrig2_modus6[1].Value = true; else ledArray_exttrig2_modus6[1].Value = false;
             
             }
-            else if (s2[i].StartsWith("trig1=")) {
+            else if (zeilen[i].StartsWith("trig1=")) {
               // Same layout as "exttrig=". Changes to the bit meanings must be made in all three
               // blocks.
               if(((l&3) == 1))     ledArray_trig1_modus1[0].Value = true; else ledArray_trig1_modus1[0].Value = false;
@@ -612,7 +612,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
               if(((l&(4096)) == 4096) && ((l&(448)) != 0))  ledArray_trig1_modus6[1].Value = true; else ledArray_trig1_modus6[1].Value = false;
             
             }
-            else if (s2[i].StartsWith("trig2=")) {
+            else if (zeilen[i].StartsWith("trig2=")) {
               // Same layout as "exttrig=" and "trig1=".
               if(((l&3) == 1))     ledArray_trig2_modus1[0].Value = true; else ledArray_trig2_modus1[0].Value = false;
               if(((l&3) == 2))     ledArray_trig2_modus1[1].Value = true; else ledArray_trig2_modus1[1].Value = false;
@@ -646,7 +646,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
         }	
         }
         else
-          s_empfangen = s2[i];
+          s_empfangen = zeilen[i];
       }
     }
   }

@@ -433,22 +433,22 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
             if (!serialPort1.IsOpen)
                 return;
             int index;
-            string[] s1 = new string[100000];
+            string[] zeilen;
 
             s_empfangen += serialPort1.ReadExisting();
 
             if (s_empfangen.EndsWith("\n") == true)
                 s_empfangen += "\r";
 
-            s1 = s_empfangen.Split('\r');
+            zeilen = s_empfangen.Split('\r');
 
             s_empfangen = "";
 
-            for (index = 0; index < s1.Length; index++)
+            for (index = 0; index < zeilen.Length; index++)
             {
-                if (s1[index].EndsWith("\n") == true)
+                if (zeilen[index].EndsWith("\n") == true)
                 {
-                    if (s1[index] == "Fehler\n")
+                    if (zeilen[index] == "Fehler\n")
                     {
                         // A "Fehler" reply empties the send queue, dropping every command not yet
                         // written.
@@ -461,19 +461,19 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
                         {
                             // The last reason reply is kept and shown when "Fehler in Kurve"
                             // arrives.
-                            if (s1[index] == "Schreibschutz aktiv\n")
-                                grund_fehler_kurve_einlesen = s1[index];
+                            if (zeilen[index] == "Schreibschutz aktiv\n")
+                                grund_fehler_kurve_einlesen = zeilen[index];
                             else
                             {
-                                if (s1[index] == "Wert falsch\n")
-                                    grund_fehler_kurve_einlesen = s1[index];
+                                if (zeilen[index] == "Wert falsch\n")
+                                    grund_fehler_kurve_einlesen = zeilen[index];
                                 else
                                 {
-                                    if (s1[index] == "Speicher voll\n")
-                                        grund_fehler_kurve_einlesen = s1[index];
+                                    if (zeilen[index] == "Speicher voll\n")
+                                        grund_fehler_kurve_einlesen = zeilen[index];
                                     else
                                     {
-                                        if (s1[index] == "Fehler in Kurve\n")
+                                        if (zeilen[index] == "Fehler in Kurve\n")
                                         {
                                             // -100 keeps any further "ok" replies from the same
                                             // upload from reaching 3. The next upload click resets
@@ -484,7 +484,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
                                         }
                                         else
                                         {
-                                            if (s1[index] == "ok\n")
+                                            if (zeilen[index] == "ok\n")
                                                 zaehler_ok++;
                                         }
                                     }
@@ -497,7 +497,7 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
                         }
                         else
                         {
-                            if (s1[index] == "\n")
+                            if (zeilen[index] == "\n")
                                 zaehler_leerzeile++;
 
                             // The second "\n"-only line ends the read-back. The first one is kept
@@ -512,12 +512,12 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
                                 MessageBox.Show("Kurve / Messpeicher wurde erfolgreich ausgelesen.", "Kurve / Messpeicher auslesen", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             }
                             else
-                                s_kurve_lesen += s1[index].Replace("\n", "\r\n");
+                                s_kurve_lesen += zeilen[index].Replace("\n", "\r\n");
                         }
                     }
                 }
                 else
-                    s_empfangen = s1[index]; 
+                    s_empfangen = zeilen[index]; 
             }
         }
 
