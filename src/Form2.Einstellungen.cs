@@ -13,18 +13,18 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
         /// </summary>
         private void checkBox_analog_Click(object sender, EventArgs e)
         {
-            int a = 0;   // für 'saf'
+            int wert = 0;   // für 'saf'
 
-            if (checkBox_uaf.Checked == true) a = a | 1;
-            if (checkBox_umod.Checked == true) a = a | 2;
-            if (checkBox_idaf.Checked == true) a = a | 4;
-            if (checkBox_idmod.Checked == true) a = a | 8;
-            if (checkBox_isaf.Checked == true) a = a | 16;
-            if (checkBox_paf.Checked == true) a = a | 32;
+            if (checkBox_uaf.Checked == true) wert = wert | 1;
+            if (checkBox_umod.Checked == true) wert = wert | 2;
+            if (checkBox_idaf.Checked == true) wert = wert | 4;
+            if (checkBox_idmod.Checked == true) wert = wert | 8;
+            if (checkBox_isaf.Checked == true) wert = wert | 16;
+            if (checkBox_paf.Checked == true) wert = wert | 32;
 
             // Commands are only appended to s_senden and never cleared here. Each one ends in "\r"
             // so that several queued commands stay separable.
-            s_senden = s_senden + "saf " + a.ToString() + "\r";
+            s_senden = s_senden + "saf " + wert.ToString() + "\r";
         }
 
         /// <summary>
@@ -94,12 +94,12 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
         /// </summary>
         private void radioButton_pn_Click(object sender, EventArgs e)
         {
-            int a = 0;
+            int wert = 0;
 
-            if (radioButton_pn_auto.Checked == true) a = a | 1;
-            if (radioButton_pn_on.Checked == true) a = a | 2;
+            if (radioButton_pn_auto.Checked == true) wert = wert | 1;
+            if (radioButton_pn_on.Checked == true) wert = wert | 2;
 
-            s_senden = s_senden + "pn " + a.ToString() + "\r";
+            s_senden = s_senden + "pn " + wert.ToString() + "\r";
         }
 
         /// <summary>
@@ -107,12 +107,12 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
         /// </summary>
         private void radioButton_un_Click(object sender, EventArgs e)
         {
-            int a = 0;
+            int wert = 0;
 
-            if (radioButton_un_auto.Checked == true) a = a | 1;
-            if (radioButton_un_on.Checked == true) a = a | 2;
+            if (radioButton_un_auto.Checked == true) wert = wert | 1;
+            if (radioButton_un_on.Checked == true) wert = wert | 2;
 
-            s_senden = s_senden + "un " + a.ToString() + "\r";
+            s_senden = s_senden + "un " + wert.ToString() + "\r";
         }
 
         /// <summary>
@@ -120,12 +120,12 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
         /// </summary>
         private void radioButton_idn_Click(object sender, EventArgs e)
         {
-            int a = 0;
+            int wert = 0;
 
-            if (radioButton_idn_auto.Checked == true) a = a | 1;
-            if (radioButton_idn_on.Checked == true) a = a | 2;
+            if (radioButton_idn_auto.Checked == true) wert = wert | 1;
+            if (radioButton_idn_on.Checked == true) wert = wert | 2;
 
-            s_senden = s_senden + "idn " + a.ToString() + "\r";
+            s_senden = s_senden + "idn " + wert.ToString() + "\r";
         }
 
         /// <summary>
@@ -255,38 +255,38 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
         /// </summary>
         private void button_km_Click(object sender, EventArgs e)
         {
-            int a = 0;   // für "km"
+            int wert = 0;   // für "km"
 
             if (checkBox_kurve_starten.Checked == true)
             {
-                if (radioButton_kurve1.Checked == true) a = a | 1;
-                if (radioButton_kurve2.Checked == true) a = a | 2;
-                if (radioButton_kurve3.Checked == true) a = a | 3;
-                if (radioButton_kurve_anzahl.Checked == true) a = a | 4;
-                if (radioButton_kurve_periodisch.Checked == true) a = a | 8;
-                if (radioButton_kurve_rampe.Checked == true) a = a | 512;
+                if (radioButton_kurve1.Checked == true) wert = wert | 1;
+                if (radioButton_kurve2.Checked == true) wert = wert | 2;
+                if (radioButton_kurve3.Checked == true) wert = wert | 3;
+                if (radioButton_kurve_anzahl.Checked == true) wert = wert | 4;
+                if (radioButton_kurve_periodisch.Checked == true) wert = wert | 8;
+                if (radioButton_kurve_rampe.Checked == true) wert = wert | 512;
             }
 
             // Bit 1024 needs at least one of uist, iist or umess checked, together with
             // radioButton_kurvensynchron. Without a measurement box it stays 0 even in synchronous
             // mode.
             if (((checkBox_uist.Checked == true) || (checkBox_iist.Checked == true) || (checkBox_umess.Checked == true)) &&
-            (radioButton_kurvensynchron.Checked == true)) a = a | 1024;
+            (radioButton_kurvensynchron.Checked == true)) wert = wert | 1024;
 
-            if (checkBox_uist.Checked == true) a = a | 16;
-            if (checkBox_iist.Checked == true) a = a | 32;
-            if (checkBox_umess.Checked == true) a = a | 64;
+            if (checkBox_uist.Checked == true) wert = wert | 16;
+            if (checkBox_iist.Checked == true) wert = wert | 32;
+            if (checkBox_umess.Checked == true) wert = wert | 64;
 
-            if (checkBox_trigout1.Checked == true) a = a | 128;
-            if (checkBox_trigout2.Checked == true) a = a | 256;
+            if (checkBox_trigout1.Checked == true) wert = wert | 128;
+            if (checkBox_trigout2.Checked == true) wert = wert | 256;
 
-            if (checkBox_tu_setzen.Checked == true) a = a | 2048;
-            if (checkBox_tid_setzen.Checked == true) a = a | 4096;
+            if (checkBox_tu_setzen.Checked == true) wert = wert | 2048;
+            if (checkBox_tid_setzen.Checked == true) wert = wert | 4096;
 
-            if (checkBox_sinus.Checked == true) a = a | 8192;
+            if (checkBox_sinus.Checked == true) wert = wert | 8192;
 
 
-            s_senden = s_senden + "km " + a.ToString() + "\r";
+            s_senden = s_senden + "km " + wert.ToString() + "\r";
         }
 
         /// <summary>
@@ -544,18 +544,18 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
         /// </summary>
         private void button_swd_Click(object sender, EventArgs e)
         {
-            int a = 0;
+            int wert = 0;
 
-            if (radioButton_saegezahn.Checked == true) a = a | 1;
-            if (radioButton_dreieck.Checked == true) a = a | 2;
-            if (radioButton_linear.Checked == true) a = a | 4;
-            if (radioButton_log1.Checked == true) a = a | 8;
-            if (radioButton_log2.Checked == true) a = a | 16;
-            if (radioButton_log3.Checked == true) a = a | 32;
-            if (radioButton_log4.Checked == true) a = a | 64;
-            if (radioButton_periode.Checked == true) a = a | 128;
+            if (radioButton_saegezahn.Checked == true) wert = wert | 1;
+            if (radioButton_dreieck.Checked == true) wert = wert | 2;
+            if (radioButton_linear.Checked == true) wert = wert | 4;
+            if (radioButton_log1.Checked == true) wert = wert | 8;
+            if (radioButton_log2.Checked == true) wert = wert | 16;
+            if (radioButton_log3.Checked == true) wert = wert | 32;
+            if (radioButton_log4.Checked == true) wert = wert | 64;
+            if (radioButton_periode.Checked == true) wert = wert | 128;
 
-            s_senden = s_senden + "swd " + a.ToString() + "\r";
+            s_senden = s_senden + "swd " + wert.ToString() + "\r";
         }
 
         /// <summary>
@@ -687,40 +687,40 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
         /// </summary>
         private int triggermodus()
         {
-            int a = 0;
+            int wert = 0;
 
-            if (radioButton_trig_staendig.Checked == true) a = a | 1;
-            if (radioButton_trig_nach_aktion.Checked == true) a = a | 2;
-            if (radioButton_trig_deaktiviert.Checked == true) a = a | 3;
+            if (radioButton_trig_staendig.Checked == true) wert = wert | 1;
+            if (radioButton_trig_nach_aktion.Checked == true) wert = wert | 2;
+            if (radioButton_trig_deaktiviert.Checked == true) wert = wert | 3;
 
             // The curve bits only count while a curve start is selected. Otherwise the curve radio
             // buttons are ignored.
             if (checkBox_kurve_starten.Checked == true)
             {
-                if (radioButton_kurve1.Checked == true) a = a | 4;
-                if (radioButton_kurve2.Checked == true) a = a | 8;
-                if (radioButton_kurve3.Checked == true) a = a | 12;
-                if (radioButton_kurve_anzahl.Checked == true) a = a | 16;
-                if (radioButton_kurve_periodisch.Checked == true) a = a | 32;
-                if (radioButton_kurve_rampe.Checked == true) a = a | 2048;
+                if (radioButton_kurve1.Checked == true) wert = wert | 4;
+                if (radioButton_kurve2.Checked == true) wert = wert | 8;
+                if (radioButton_kurve3.Checked == true) wert = wert | 12;
+                if (radioButton_kurve_anzahl.Checked == true) wert = wert | 16;
+                if (radioButton_kurve_periodisch.Checked == true) wert = wert | 32;
+                if (radioButton_kurve_rampe.Checked == true) wert = wert | 2048;
             }
             // Same condition as the "km" bit 1024, placed at bit 4096 in this encoding.
             if (((checkBox_uist.Checked == true) || (checkBox_iist.Checked == true) || (checkBox_umess.Checked == true)) &&
-            (radioButton_kurvensynchron.Checked == true)) a = a | 4096;
+            (radioButton_kurvensynchron.Checked == true)) wert = wert | 4096;
 
-            if (checkBox_uist.Checked == true) a = a | 64;
-            if (checkBox_iist.Checked == true) a = a | 128;
-            if (checkBox_umess.Checked == true) a = a | 256;
+            if (checkBox_uist.Checked == true) wert = wert | 64;
+            if (checkBox_iist.Checked == true) wert = wert | 128;
+            if (checkBox_umess.Checked == true) wert = wert | 256;
 
-            if (checkBox_trigout1.Checked == true) a = a | 512;
-            if (checkBox_trigout2.Checked == true) a = a | 1024;
+            if (checkBox_trigout1.Checked == true) wert = wert | 512;
+            if (checkBox_trigout2.Checked == true) wert = wert | 1024;
 
-            if (checkBox_tu_setzen.Checked == true) a = a | 8192;
-            if (checkBox_tid_setzen.Checked == true) a = a | 16384;
+            if (checkBox_tu_setzen.Checked == true) wert = wert | 8192;
+            if (checkBox_tid_setzen.Checked == true) wert = wert | 16384;
 
-            if (checkBox_sinus.Checked == true) a = a | 32768;
+            if (checkBox_sinus.Checked == true) wert = wert | 32768;
 
-            return a;
+            return wert;
         }
 
         /// <summary>
@@ -748,13 +748,13 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
         /// </summary>
         private void radioButton_triggerlevel_Click(object sender, EventArgs e)
         {
-            int a = 0;
+            int wert = 0;
 
-            if (radioButton_exttrig2_high.Checked == true) a = a | 1;
-            if (radioButton_ta1_high.Checked == true) a = a | 2;
-            if (radioButton_ta2_high.Checked == true) a = a | 4;
+            if (radioButton_exttrig2_high.Checked == true) wert = wert | 1;
+            if (radioButton_ta1_high.Checked == true) wert = wert | 2;
+            if (radioButton_ta2_high.Checked == true) wert = wert | 4;
 
-            s_senden = s_senden + "tl " + a.ToString() + "\r";
+            s_senden = s_senden + "tl " + wert.ToString() + "\r";
         }
 
         /// <summary>
@@ -841,12 +841,12 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
         /// </summary>
         private void radioButton_trigger_aus_zustand_Click(object sender, EventArgs e)
         {
-            int a = 0;
+            int wert = 0;
 
-            if (radioButton_ta1_1.Checked == true) a = a | 1;
-            if (radioButton_ta2_1.Checked == true) a = a | 2;
+            if (radioButton_ta1_1.Checked == true) wert = wert | 1;
+            if (radioButton_ta2_1.Checked == true) wert = wert | 2;
 
-            s_senden = s_senden + "to " + a.ToString() + "\r";
+            s_senden = s_senden + "to " + wert.ToString() + "\r";
         }
 
 
