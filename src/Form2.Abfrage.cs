@@ -233,7 +233,6 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
             {
                 panel_umess.Visible = true;
                 checkBox_umess.Enabled = true;
-                checkBox_umess.Enabled = true;
             }
 
             // Units with curve 2/3 measurement also enable polling of the k2/k3 and tzma/tzme/tabz
@@ -243,10 +242,6 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
                 panel_istwerte_aktion.Visible = true;
                 panel_kurve_2_3.Enabled = true;
                 panel_aktion5.Enabled = true;
-                checkBox_uist.Enabled = true;
-                checkBox_iist.Enabled = true;
-                radioButton_kurve2.Enabled = true;
-                radioButton_kurve3.Enabled = true;
                 checkBox_uist.Enabled = true;
                 checkBox_iist.Enabled = true;
                 radioButton_kurve2.Enabled = true;
@@ -279,8 +274,6 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
             {
                 groupBox_trigout_level.Visible = true;
                 panel_trigger_aus_zeiten.Visible = true;
-                checkBox_trigout1.Enabled = true;
-                checkBox_trigout2.Enabled = true;
                 checkBox_trigout1.Enabled = true;
                 checkBox_trigout2.Enabled = true;
                 t1zw_abfragen = true;
