@@ -4,13 +4,13 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
     {
         private void InitializeSweep()
         {
-            label73.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            label73.ForeColor = System.Drawing.Color.DarkRed;
-            label73.Location = new System.Drawing.Point(10, 54);
-            label73.Name = "label73";
-            label73.Size = new System.Drawing.Size(46, 13);
-            label73.TabIndex = 79;
-            label73.Text = "Strom id";
+            this.label73.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label73.ForeColor = System.Drawing.Color.DarkRed;
+            this.label73.Location = new System.Drawing.Point(10, 54);
+            this.label73.Name = "label73";
+            this.label73.Size = new System.Drawing.Size(46, 13);
+            this.label73.TabIndex = 79;
+            this.label73.Text = "Strom id";
             // 
             // groupBox_sinus
             // 
