@@ -9,9 +9,9 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
   {
     /// <summary>
     /// Handles one chunk of serial data. Chunks can end mid-line, so text without its closing
-    /// &lt;LF&gt; is kept in the field s_empfangen and the next call completes it. Each complete line has the
-    /// form "key=value\n". The key picks the control to update, and the value is decoded into
-    /// empfangswert, a double, and l, the same value truncated to int for bit fields.
+    /// &lt;LF&gt; is kept in the field s_empfangen and the next call completes it. Each complete line
+    /// has the form "key=value\n". The key picks the control to update, and the value is decoded
+    /// into empfangswert, a double, and l, the same value truncated to int for bit fields.
     /// </summary>
     private void serialPort1_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
     {  
@@ -30,8 +30,8 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
       string[] zeilen;
       char[] c_array;
       
-      // The new chunk is appended to whatever fragment the previous call left in s_empfangen, so a reply
-      // split across two DataReceived events becomes whole again.
+      // The new chunk is appended to whatever fragment the previous call left in s_empfangen, so a
+      // reply split across two DataReceived events becomes whole again.
       s_empfangen += serialPort1.ReadExisting();       //Empfangsstring wird gebildet
       // Splitting on <CR> only yields a piece ending in <LF> if a <CR> follows it. If the buffer
       // ends right after <LF>, a <CR> is appended so the last line still counts as complete,
@@ -42,9 +42,9 @@ namespace Bedienprogramm_Labornetzgeräte_V4x
       // piece is empty. A piece without "\n" is an unfinished line.
       zeilen = s_empfangen.Split('\r');                  //Zeilenweises Zerlegen des Strings
 
-      // s_empfangen is cleared here and refilled only in the else branch at the end of the loop. After this
-      // call it therefore holds at most the last unfinished piece, never the lines already
-      // decoded.
+      // s_empfangen is cleared here and refilled only in the else branch at the end of the loop.
+      // After this call it therefore holds at most the last unfinished piece, never the lines
+      // already decoded.
       s_empfangen = "";                          //Empfangsstring wird begrenzt
 
       // Pieces are handled in arrival order. If several replies to the same key come in one chunk,

@@ -7,9 +7,9 @@ namespace Bedienprogramm_Labornetzgeräte_V4x {
 
     public partial class Form2 : Form {
         /// <summary>
-        /// s_empfangen and s_senden start as null, not as text. Reading Length or calling a string method on
-        /// either throws NullReferenceException until something assigns it. Concatenation with +
-        /// accepts null.
+        /// s_empfangen and s_senden start as null, not as text. Reading Length or calling a string
+        /// method on either throws NullReferenceException until something assigns it. Concatenation
+        /// with + accepts null.
         /// </summary>
         string s_empfangen;
         string s_senden;
